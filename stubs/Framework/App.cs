@@ -1,0 +1,213 @@
+// Stand-in for the Android framework's android.app, android.view, android.widget and support-v4
+// types (Application, Service, Dialog, View, Display, ArrayAdapter, AdapterView, ListView, Fragment,
+// DialogFragment, FragmentManager, FragmentActivity, ActionProvider): plain state, no drawing.
+// A member called on a binding wrapper acts on the Java-side object behind its handle.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.App {
+
+	public static class Application {
+		/// The process's application context.
+		public static Context Context { get; } = new Context ();
+	}
+
+	[Register ("android/app/Service", DoNotGenerateAcw = true)]
+	public abstract class Service : Context {
+		protected Service () { }
+		protected Service (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override Context ApplicationContext => Application.Context;
+		public abstract IBinder OnBind (Intent intent);
+		public virtual void OnCreate () { }
+		public virtual void OnDestroy () { }
+	}
+
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public class Dialog : Java.Lang.Object {
+		bool created;
+		public Dialog (Context context, int theme = 0) { Context = context; }
+		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		Dialog Self => JavaSide<Dialog> () ?? this;
+		public Context Context { get; }
+		public virtual string Title { get; set; }
+		public bool IsShowing { get; private set; }
+		protected virtual void OnCreate (Bundle savedInstanceState) { }
+		public virtual void OnAttachedToWindow () { }
+		public virtual void OnDetachedFromWindow () { }
+		public void Show ()
+		{
+			var d = Self;
+			if (d.IsShowing)
+				return;
+			if (!d.created) {
+				d.created = true;
+				d.OnCreate (null);
+			}
+			d.IsShowing = true;
+			d.OnAttachedToWindow ();
+		}
+		public void Dismiss ()
+		{
+			var d = Self;
+			if (!d.IsShowing)
+				return;
+			d.IsShowing = false;
+			d.OnDetachedFromWindow ();
+		}
+	}
+}
+
+namespace Android.Views {
+
+	[Register ("android/view/Display", DoNotGenerateAcw = true)]
+	public class Display : Java.Lang.Object {
+		public Display (int displayId) { DisplayId = displayId; }
+		public int DisplayId { get; }
+	}
+
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		public View (Context context) { Context = context; }
+		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		View Self => JavaSide<View> () ?? this;
+		public Context Context { get; }
+		public bool Enabled { get; set; } = true;
+		public event EventHandler Click;
+		/// Runs the click: a Java-side view overrides OnClick (), a plain view raises Click.
+		public bool PerformClick () => Self.OnClick ();
+		protected virtual bool OnClick ()
+		{
+			Click?.Invoke (this, EventArgs.Empty);
+			return Click != null;
+		}
+	}
+}
+
+namespace Android.Widget {
+
+	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
+	public class AdapterView : Android.Views.View {
+		public AdapterView (Context context) : base (context) { }
+		public interface IOnItemClickListener : IJavaObject {
+			void OnItemClick (AdapterView parent, Android.Views.View view, int position, long id);
+		}
+	}
+
+	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
+	public class ListView : AdapterView {
+		public ListView (Context context) : base (context) { }
+		public ArrayAdapter Adapter { get; set; }
+		public AdapterView.IOnItemClickListener OnItemClickListener { get; set; }
+		public bool PerformItemClick (int position)
+		{
+			OnItemClickListener?.OnItemClick (this, null, position, position);
+			return OnItemClickListener != null;
+		}
+	}
+
+	[Register ("android/widget/ArrayAdapter", DoNotGenerateAcw = true)]
+	public class ArrayAdapter : Java.Lang.Object {
+		readonly List<object> items = new List<object> ();
+		public ArrayAdapter (Context context) { Context = context; }
+		protected ArrayAdapter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		ArrayAdapter Self => JavaSide<ArrayAdapter> () ?? this;
+		public Context Context { get; }
+		public int Count => Self.items.Count;
+		public object GetItem (int position) => Self.items [position];
+		public void Add (object item) => Self.items.Add (item);
+		public void AddAll (System.Collections.IEnumerable values) { foreach (var v in values) Self.items.Add (v); }
+		public void Clear () => Self.items.Clear ();
+		public void Sort (IComparer<object> comparer) => Self.items.Sort (comparer);
+		public void NotifyDataSetChanged () { }
+	}
+}
+
+namespace Android.Support.V4.App {
+
+	/// Runs the lifecycle of the fragments added to it: add creates and starts, remove stops and destroys.
+	public class FragmentManager : Java.Lang.Object {
+		readonly Dictionary<string, Fragment> fragments = new Dictionary<string, Fragment> ();
+		internal Context Host;
+		public Fragment FindFragmentByTag (string tag) => tag != null && fragments.TryGetValue (tag, out var f) ? f : null;
+		public void Add (Fragment fragment, string tag)
+		{
+			var f = (Fragment) Jvm.Unwrap (fragment);
+			fragments [tag ?? f.GetHashCode ().ToString ()] = f;
+			f.Manager = this;
+			f.Tag = tag;
+			f.OnCreate (null);
+			f.OnStart ();
+		}
+		public void Remove (Fragment fragment)
+		{
+			var f = (Fragment) Jvm.Unwrap (fragment);
+			var key = fragments.FirstOrDefault (kv => ReferenceEquals (kv.Value, f)).Key;
+			if (key == null)
+				return;
+			fragments.Remove (key);
+			f.OnStop ();
+			f.OnDestroy ();
+			f.Manager = null;
+		}
+	}
+
+	/// An activity: a context with a fragment manager.
+	[Register ("android/support/v4/app/FragmentActivity", DoNotGenerateAcw = true)]
+	public class FragmentActivity : Context {
+		public FragmentActivity () { SupportFragmentManager = new FragmentManager { Host = this }; }
+		public FragmentManager SupportFragmentManager { get; }
+	}
+
+	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
+	public class Fragment : Java.Lang.Object {
+		public Fragment () { }
+		protected Fragment (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		Fragment Self => JavaSide<Fragment> () ?? this;
+		internal FragmentManager Manager;
+		public string Tag { get; internal set; }
+		public Bundle Arguments { get; set; }
+		public FragmentManager FragmentManager => Self.Manager;
+		public Context Activity => Self.Manager?.Host;
+		public bool IsAdded => Self.Manager != null;
+		public virtual void OnCreate (Bundle savedInstanceState) { }
+		public virtual void OnStart () { }
+		public virtual void OnStop () { }
+		public virtual void OnDestroy () { }
+	}
+
+	[Register ("android/support/v4/app/DialogFragment", DoNotGenerateAcw = true)]
+	public class DialogFragment : Fragment {
+		public DialogFragment () { }
+		protected DialogFragment (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		DialogFragment Self => JavaSide<DialogFragment> () ?? this;
+		Android.App.Dialog dialog;
+		public Android.App.Dialog Dialog => Self.dialog;
+		public virtual Android.App.Dialog OnCreateDialog (Bundle savedInstanceState) => new Android.App.Dialog (Activity);
+		public override void OnStart ()
+		{
+			dialog ??= OnCreateDialog (null);
+			dialog.Show ();
+		}
+		public override void OnStop () => dialog?.Dismiss ();
+		public void Show (FragmentManager manager, string tag) => manager.Add (Self, tag);
+		public void Dismiss () => Self.Manager?.Remove (Self);
+	}
+}
+
+namespace Android.Support.V4.View {
+
+	[Register ("android/support/v4/view/ActionProvider", DoNotGenerateAcw = true)]
+	public class ActionProvider : Java.Lang.Object {
+		public ActionProvider (Context context) { Context = context; }
+		protected ActionProvider (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Context Context { get; }
+		public virtual Android.Views.View OnCreateActionView () => null;
+		public virtual bool OverridesItemVisibility () => false;
+		public virtual bool IsVisible => true;
+		public virtual void RefreshVisibility () { }
+	}
+}
