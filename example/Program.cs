@@ -38,6 +38,22 @@ static class Example {
 		var ping = new Intent ("example.action.PING");
 		ping.AddCategory (Category);
 		kitchen.SendControlRequest (ping, new Answer ());
+
+		// Job 7: play one item on the kitchen speaker and pause it.
+		var client = new RemotePlaybackClient (Android.App.Application.Context, kitchen);
+		client.Play (Android.Net.Uri.Parse ("http://example.invalid/song.mp3"), "audio/mpeg", null, 0, null, new Played ());
+		client.Pause (null, new Paused ());
+		client.Release ();
+	}
+
+	class Played : RemotePlaybackClient.ItemActionCallback {
+		public override void OnResult (Bundle data, string sessionId, MediaSessionStatus sessionStatus, string itemId, MediaItemStatus itemStatus)
+			=> Console.WriteLine ($"playing {itemId} in {sessionId}: state {itemStatus.PlaybackState}");
+	}
+
+	class Paused : RemotePlaybackClient.SessionActionCallback {
+		public override void OnResult (Bundle data, string sessionId, MediaSessionStatus sessionStatus)
+			=> Console.WriteLine ($"session {sessionId} paused: {sessionStatus.IsQueuePaused}");
 	}
 
 	class Printer : MediaRouter.Callback {
@@ -60,6 +76,10 @@ static class Example {
 			var filter = new IntentFilter ();
 			filter.AddCategory (Category);
 			filter.AddAction ("example.action.PING");
+			filter.AddCategory (MediaControlIntent.CategoryRemotePlayback);
+			foreach (var action in new [] { MediaControlIntent.ActionPlay, MediaControlIntent.ActionSeek, MediaControlIntent.ActionGetStatus,
+					MediaControlIntent.ActionPause, MediaControlIntent.ActionResume, MediaControlIntent.ActionStop })
+				filter.AddAction (action);
 			foreach (var (id, name) in new [] { ("hall", "Hall speaker"), ("kitchen", "Kitchen speaker") })
 				routes [id] = new MediaRouteDescriptor.Builder (id, name).AddControlFilter (filter)
 					.SetVolumeHandling (MediaRouter.RouteInfo.PlaybackVolumeVariable).SetVolume (2).SetVolumeMax (10).Build ();
@@ -85,6 +105,14 @@ static class Example {
 			{
 				var data = new Bundle ();
 				data.PutString ("reply", "pong from " + owner.routes [id].Name);
+				// Remote playback: one session, one item, played or paused.
+				data.PutString (MediaControlIntent.ExtraSessionId, "session1");
+				data.PutBundle (MediaControlIntent.ExtraSessionStatus, new MediaSessionStatus.Builder (MediaSessionStatus.SessionStateActive)
+					.SetQueuePaused (intent.Action == MediaControlIntent.ActionPause).Build ().AsBundle ());
+				if (intent.Action == MediaControlIntent.ActionPlay) {
+					data.PutString (MediaControlIntent.ExtraItemId, "item1");
+					data.PutBundle (MediaControlIntent.ExtraItemStatus, new MediaItemStatus.Builder (MediaItemStatus.PlaybackStatePlaying).Build ().AsBundle ());
+				}
 				callback.OnResult (data);
 				return true;
 			}

@@ -1,4 +1,4 @@
-// Stand-in for the Android framework's android.app, android.view, android.widget and support-v4
+// Stand-in for the Android framework's android.app (with PendingIntent), android.view, android.widget and support-v4
 // types (Application, Service, Dialog, View, Display, ArrayAdapter, AdapterView, ListView, Fragment,
 // DialogFragment, FragmentManager, FragmentActivity, ActionProvider): plain state, no drawing.
 // A member called on a binding wrapper acts on the Java-side object behind its handle.
@@ -24,6 +24,22 @@ namespace Android.App {
 		public abstract IBinder OnBind (Intent intent);
 		public virtual void OnCreate () { }
 		public virtual void OnDestroy () { }
+	}
+
+	/// A broadcast to send later: Send delivers the intent, filled in with the sender's extras.
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+	public sealed class PendingIntent : Java.Lang.Object {
+		readonly Context context;
+		readonly Intent intent;
+		PendingIntent (Context context, Intent intent) { this.context = context; this.intent = intent; }
+		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, int flags) => new PendingIntent (context, new Intent (intent));
+		public void Send (Context sender, int code, Intent fillIn)
+		{
+			var sent = new Intent (intent);
+			if (fillIn != null)
+				sent.PutExtras (fillIn.Extras);
+			context.SendBroadcast (sent);
+		}
 	}
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
