@@ -215,13 +215,6 @@ namespace android.support.v7.media {
 					p.mProviderInstance.setDiscoveryRequest (request);
 			}
 
-			void updatePlaybackInfoFromSelectedRoute ()
-			{
-				foreach (var record in mRemoteControlClients)
-					record.updatePlaybackInfo ();
-				mMediaSession?.updatePlaybackInfo ();
-			}
-
 			public sealed class ProviderCallback : MediaRouteProvider.Callback {
 				readonly GlobalMediaRouter mRouter;
 				internal ProviderCallback (GlobalMediaRouter router) { mRouter = router; }
