@@ -1,0 +1,80 @@
+// Replacement for the Java media router library's android.support.v7.app.MediaRouteDiscoveryFragment,
+// written from its binding in src/: while started, its callback is added to the router with its
+// selector and flags, which starts discovery on the providers; stopping removes it.
+using System;
+using Android.OS;
+using Android.Runtime;
+using android.support.v7.media;
+
+namespace android.support.v7.app {
+
+	public class MediaRouteDiscoveryFragment : Android.Support.V4.App.Fragment {
+		const string ARGUMENT_SELECTOR = "selector";
+		MediaRouter mRouter;
+		MediaRouteSelector mSelector;
+		MediaRouter.Callback mCallback;
+
+		public virtual MediaRouter getMediaRouter ()
+		{
+			if (Jvm.Up (this, "getMediaRouter", out var r))
+				return (MediaRouter) r;
+			ensureRouter ();
+			return mRouter;
+		}
+
+		void ensureRouter () => mRouter ??= MediaRouter.getInstance (Activity ?? Android.App.Application.Context);
+
+		public virtual MediaRouteSelector getRouteSelector ()
+		{
+			if (Jvm.Up (this, "getRouteSelector", out var r))
+				return (MediaRouteSelector) r;
+			ensureRouteSelector ();
+			return mSelector;
+		}
+
+		void ensureRouteSelector () => mSelector ??= MediaRouteSelector.fromBundle (Arguments?.GetBundle (ARGUMENT_SELECTOR)) ?? MediaRouteSelector.EMPTY;
+
+		/// Keeps the selector in the arguments; a started fragment re-adds its callback with it.
+		public virtual void setRouteSelector (MediaRouteSelector selector)
+		{
+			if (Jvm.Up (this, "setRouteSelector", out _, selector))
+				return;
+			if (selector == null)
+				throw new ArgumentException ("selector must not be null");
+			ensureRouteSelector ();
+			if (mSelector.Equals (selector))
+				return;
+			mSelector = selector;
+			var args = Arguments ?? new Bundle ();
+			args.PutBundle (ARGUMENT_SELECTOR, selector.asBundle ());
+			Arguments = args;
+			if (mCallback != null) {
+				mRouter.removeCallback (mCallback);
+				mRouter.addCallback (mSelector, mCallback, onPrepareCallbackFlags ());
+			}
+		}
+
+		public virtual MediaRouter.Callback onCreateCallback () => Jvm.Up (this, "onCreateCallback", out var r) ? (MediaRouter.Callback) r : new MediaRouter.Callback ();
+
+		public virtual int onPrepareCallbackFlags () => Jvm.Up (this, "onPrepareCallbackFlags", out var r) ? (int) r : MediaRouter.CALLBACK_FLAG_REQUEST_DISCOVERY;
+
+		public override void OnCreate (Bundle savedInstanceState)
+		{
+			ensureRouteSelector ();
+			ensureRouter ();
+			mCallback = onCreateCallback ();
+		}
+
+		public override void OnStart ()
+		{
+			if (mCallback != null)
+				mRouter.addCallback (mSelector, mCallback, onPrepareCallbackFlags ());
+		}
+
+		public override void OnStop ()
+		{
+			if (mCallback != null)
+				mRouter.removeCallback (mCallback);
+		}
+	}
+}
