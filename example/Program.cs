@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
+using Android.Support.V7.App;
 using Android.Support.V7.Media;
 
 static class Example {
@@ -33,7 +34,12 @@ static class Example {
 		foreach (var r in router.Routes)
 			Console.WriteLine ($"  {r.Name}{(r.IsDefault ? " (default)" : "")}{(r.IsSelected ? " (selected)" : "")}");
 		var kitchen = router.Routes [router.Routes.Count - 1];
+		// Job 10: the action provider's button opens the chooser, and once a route is selected its controller.
+		var action = new MediaRouteActionProvider (new Android.Support.V4.App.FragmentActivity ()) { RouteSelector = selector, DialogFactory = new Dialogs () };
+		action.OnCreateActionView ();
+		action.MediaRouteButton.PerformClick ();
 		kitchen.Select ();
+		action.MediaRouteButton.PerformClick ();
 		kitchen.RequestSetVolume (8);
 		var ping = new Intent ("example.action.PING");
 		ping.AddCategory (Category);
@@ -44,6 +50,20 @@ static class Example {
 		client.Play (Android.Net.Uri.Parse ("http://example.invalid/song.mp3"), "audio/mpeg", null, 0, null, new Played ());
 		client.Pause (null, new Paused ());
 		client.Release ();
+	}
+
+	class Dialogs : MediaRouteDialogFactory {
+		public override MediaRouteChooserDialogFragment OnCreateChooserDialogFragment ()
+		{
+			Console.WriteLine ("button opened the route chooser");
+			return base.OnCreateChooserDialogFragment ();
+		}
+
+		public override MediaRouteControllerDialogFragment OnCreateControllerDialogFragment ()
+		{
+			Console.WriteLine ("button opened the route controller");
+			return base.OnCreateControllerDialogFragment ();
+		}
 	}
 
 	class Played : RemotePlaybackClient.ItemActionCallback {

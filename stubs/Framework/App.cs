@@ -1,6 +1,7 @@
 // Stand-in for the Android framework's android.app (with PendingIntent), android.view, android.widget and support-v4
-// types (Application, Service, Dialog, View, Display, ArrayAdapter, AdapterView, ListView, Fragment,
-// DialogFragment, FragmentManager, FragmentActivity, ActionProvider): plain state, no drawing.
+// types (Application, Service, Dialog, View, ViewGroup, Display, ArrayAdapter, AdapterView, ListView, LinearLayout,
+// TextView, SeekBar, Fragment, DialogFragment, FragmentManager, FragmentActivity, ActionProvider): plain state,
+// no drawing.
 // A member called on a binding wrapper acts on the Java-side object behind its handle.
 using System;
 using System.Collections.Generic;
@@ -45,12 +46,20 @@ namespace Android.App {
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
 	public class Dialog : Java.Lang.Object {
 		bool created;
-		public Dialog (Context context, int theme = 0) { Context = context; }
+		readonly Context context;
+		string title;
+		Android.Views.View content;
+		public Dialog (Context context, int theme = 0) { this.context = context; }
 		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		Dialog Self => JavaSide<Dialog> () ?? this;
-		public Context Context { get; }
-		public virtual string Title { get; set; }
+		public Context Context => Self.context;
+		public string Title { get => Self.title; set => Self.title = value; }
 		public bool IsShowing { get; private set; }
+		/// Raised once the dialog is dismissed; a dialog fragment removes itself on it.
+		EventHandler dismissed;
+		public event EventHandler DismissEvent { add => Self.dismissed += value; remove => Self.dismissed -= value; }
+		public void SetContentView (Android.Views.View view) => Self.content = view;
+		public Android.Views.View FindViewById (int id) => Self.content?.FindViewById (id);
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
 		public virtual void OnAttachedToWindow () { }
 		public virtual void OnDetachedFromWindow () { }
@@ -73,6 +82,7 @@ namespace Android.App {
 				return;
 			d.IsShowing = false;
 			d.OnDetachedFromWindow ();
+			d.dismissed?.Invoke (d, EventArgs.Empty);
 		}
 	}
 }
@@ -85,13 +95,20 @@ namespace Android.Views {
 		public int DisplayId { get; }
 	}
 
+	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
-		public View (Context context) { Context = context; }
+		readonly Context context;
+		public View (Context context) { this.context = context; }
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		View Self => JavaSide<View> () ?? this;
-		public Context Context { get; }
+		public Context Context => Self.context;
+		public int Id { get; set; }
 		public bool Enabled { get; set; } = true;
+		public ViewStates Visibility { get; set; }
+		/// This view when it has the id, else the first of its children that has it.
+		public virtual View FindViewById (int id) => Self.Id == id ? Self : null;
 		public event EventHandler Click;
 		/// Runs the click: a Java-side view overrides OnClick (), a plain view raises Click.
 		public bool PerformClick () => Self.OnClick ();
@@ -103,10 +120,39 @@ namespace Android.Views {
 	}
 }
 
+namespace Android.Views {
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract class ViewGroup : View {
+		readonly List<View> children = new List<View> ();
+		protected ViewGroup (Context context) : base (context) { }
+		public void AddView (View child) => children.Add (child);
+		public override View FindViewById (int id) => base.FindViewById (id) ?? children.Select (c => c.FindViewById (id)).FirstOrDefault (v => v != null);
+	}
+}
+
 namespace Android.Widget {
 
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public class LinearLayout : Android.Views.ViewGroup {
+		public LinearLayout (Context context) : base (context) { }
+	}
+
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public class TextView : Android.Views.View {
+		public TextView (Context context) : base (context) { }
+		public string Text { get; set; }
+	}
+
+	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
+	public class SeekBar : Android.Views.View {
+		public SeekBar (Context context) : base (context) { }
+		public int Max { get; set; }
+		public int Progress { get; set; }
+	}
+
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
-	public class AdapterView : Android.Views.View {
+	public class AdapterView : Android.Views.ViewGroup {
 		public AdapterView (Context context) : base (context) { }
 		public interface IOnItemClickListener : IJavaObject {
 			void OnItemClick (AdapterView parent, Android.Views.View view, int position, long id);
@@ -128,12 +174,16 @@ namespace Android.Widget {
 	[Register ("android/widget/ArrayAdapter", DoNotGenerateAcw = true)]
 	public class ArrayAdapter : Java.Lang.Object {
 		readonly List<object> items = new List<object> ();
-		public ArrayAdapter (Context context) { Context = context; }
+		readonly Context context;
+		public ArrayAdapter (Context context) { this.context = context; }
 		protected ArrayAdapter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		ArrayAdapter Self => JavaSide<ArrayAdapter> () ?? this;
-		public Context Context { get; }
+		public Context Context => Self.context;
 		public int Count => Self.items.Count;
 		public object GetItem (int position) => Self.items [position];
+		/// The row shown for an item: its text.
+		public virtual Android.Views.View GetView (int position, Android.Views.View convertView, Android.Views.ViewGroup parent)
+			=> new TextView (Context) { Text = GetItem (position)?.ToString () };
 		public void Add (object item) => Self.items.Add (item);
 		public void AddAll (System.Collections.IEnumerable values) { foreach (var v in values) Self.items.Add (v); }
 		public void Clear () => Self.items.Clear ();
@@ -205,7 +255,10 @@ namespace Android.Support.V4.App {
 		public virtual Android.App.Dialog OnCreateDialog (Bundle savedInstanceState) => new Android.App.Dialog (Activity);
 		public override void OnStart ()
 		{
-			dialog ??= OnCreateDialog (null);
+			if (dialog == null) {
+				dialog = OnCreateDialog (null);
+				dialog.DismissEvent += (sender, e) => Dismiss ();
+			}
 			dialog.Show ();
 		}
 		public override void OnStop () => dialog?.Dismiss ();
@@ -218,12 +271,14 @@ namespace Android.Support.V4.View {
 
 	[Register ("android/support/v4/view/ActionProvider", DoNotGenerateAcw = true)]
 	public class ActionProvider : Java.Lang.Object {
-		public ActionProvider (Context context) { Context = context; }
+		readonly Context context;
+		public ActionProvider (Context context) { this.context = context; }
 		protected ActionProvider (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Context Context { get; }
+		ActionProvider Self => JavaSide<ActionProvider> () ?? this;
+		public Context Context => Self.context;
 		public virtual Android.Views.View OnCreateActionView () => null;
-		public virtual bool OverridesItemVisibility () => false;
-		public virtual bool IsVisible => true;
+		public virtual bool OverridesItemVisibility () => JavaSide<ActionProvider> ()?.OverridesItemVisibility () ?? false;
+		public virtual bool IsVisible => JavaSide<ActionProvider> ()?.IsVisible ?? true;
 		public virtual void RefreshVisibility () { }
 	}
 }
