@@ -133,7 +133,6 @@ namespace android.support.v7.app {
 	}
 
 	public class MediaRouteChooserDialogFragment : Android.Support.V4.App.DialogFragment {
-		const string ARGUMENT_SELECTOR = "selector";
 		MediaRouteSelector mSelector;
 
 		public virtual MediaRouteSelector getRouteSelector ()
@@ -144,7 +143,7 @@ namespace android.support.v7.app {
 			return mSelector;
 		}
 
-		void ensureRouteSelector () => mSelector ??= MediaRouteSelector.fromBundle (Arguments?.GetBundle (ARGUMENT_SELECTOR)) ?? MediaRouteSelector.EMPTY;
+		void ensureRouteSelector () => mSelector ??= SelectorArgument.read (this);
 
 		/// Keeps the selector in the arguments and hands it to the dialog once there is one.
 		public virtual void setRouteSelector (MediaRouteSelector selector)
@@ -157,9 +156,7 @@ namespace android.support.v7.app {
 			if (mSelector.Equals (selector))
 				return;
 			mSelector = selector;
-			var args = Arguments ?? new Bundle ();
-			args.PutBundle (ARGUMENT_SELECTOR, selector.asBundle ());
-			Arguments = args;
+			SelectorArgument.write (this, selector);
 			(Dialog as MediaRouteChooserDialog)?.setRouteSelector (selector);
 		}
 

@@ -8,8 +8,22 @@ using android.support.v7.media;
 
 namespace android.support.v7.app {
 
-	public class MediaRouteDiscoveryFragment : Android.Support.V4.App.Fragment {
+	/// The route selector that a fragment keeps in its arguments.
+	static class SelectorArgument {
 		const string ARGUMENT_SELECTOR = "selector";
+
+		public static MediaRouteSelector read (Android.Support.V4.App.Fragment fragment)
+			=> MediaRouteSelector.fromBundle (fragment.Arguments?.GetBundle (ARGUMENT_SELECTOR)) ?? MediaRouteSelector.EMPTY;
+
+		public static void write (Android.Support.V4.App.Fragment fragment, MediaRouteSelector selector)
+		{
+			var args = fragment.Arguments ?? new Bundle ();
+			args.PutBundle (ARGUMENT_SELECTOR, selector.asBundle ());
+			fragment.Arguments = args;
+		}
+	}
+
+	public class MediaRouteDiscoveryFragment : Android.Support.V4.App.Fragment {
 		MediaRouter mRouter;
 		MediaRouteSelector mSelector;
 		MediaRouter.Callback mCallback;
@@ -32,7 +46,7 @@ namespace android.support.v7.app {
 			return mSelector;
 		}
 
-		void ensureRouteSelector () => mSelector ??= MediaRouteSelector.fromBundle (Arguments?.GetBundle (ARGUMENT_SELECTOR)) ?? MediaRouteSelector.EMPTY;
+		void ensureRouteSelector () => mSelector ??= SelectorArgument.read (this);
 
 		/// Keeps the selector in the arguments; a started fragment re-adds its callback with it.
 		public virtual void setRouteSelector (MediaRouteSelector selector)
@@ -45,9 +59,7 @@ namespace android.support.v7.app {
 			if (mSelector.Equals (selector))
 				return;
 			mSelector = selector;
-			var args = Arguments ?? new Bundle ();
-			args.PutBundle (ARGUMENT_SELECTOR, selector.asBundle ());
-			Arguments = args;
+			SelectorArgument.write (this, selector);
 			if (mCallback != null) {
 				mRouter.removeCallback (mCallback);
 				mRouter.addCallback (mSelector, mCallback, onPrepareCallbackFlags ());
