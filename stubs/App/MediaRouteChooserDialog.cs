@@ -19,7 +19,6 @@ namespace android.support.v7.app {
 		readonly MediaRouterCallback mCallback;
 		MediaRouteSelector mSelector = MediaRouteSelector.EMPTY;
 		RouteAdapter mAdapter;
-		bool mAttachedToWindow;
 
 		public MediaRouteChooserDialog (Context context) : this (context, 0) { }
 
@@ -41,7 +40,7 @@ namespace android.support.v7.app {
 			if (mSelector.Equals (selector))
 				return;
 			mSelector = selector;
-			if (mAttachedToWindow) {
+			if (IsShowing) {
 				mRouter.removeCallback (mCallback);
 				mRouter.addCallback (selector, mCallback, MediaRouter.CALLBACK_FLAG_PERFORM_ACTIVE_SCAN);
 			}
@@ -60,7 +59,7 @@ namespace android.support.v7.app {
 		/// Lists the routes that pass the filter, sorted by name.
 		public virtual void refreshRoutes ()
 		{
-			if (Jvm.Up (this, "refreshRoutes", out _) || !mAttachedToWindow)
+			if (Jvm.Up (this, "refreshRoutes", out _) || !IsShowing)
 				return;
 			var routes = mRouter.getRoutes ();
 			onFilterRoutes (routes);
@@ -78,16 +77,11 @@ namespace android.support.v7.app {
 
 		public override void OnAttachedToWindow ()
 		{
-			mAttachedToWindow = true;
 			mRouter.addCallback (mSelector, mCallback, MediaRouter.CALLBACK_FLAG_PERFORM_ACTIVE_SCAN);
 			refreshRoutes ();
 		}
 
-		public override void OnDetachedFromWindow ()
-		{
-			mAttachedToWindow = false;
-			mRouter.removeCallback (mCallback);
-		}
+		public override void OnDetachedFromWindow () => mRouter.removeCallback (mCallback);
 
 		public sealed class MediaRouterCallback : MediaRouter.Callback {
 			readonly MediaRouteChooserDialog mDialog;
@@ -133,30 +127,14 @@ namespace android.support.v7.app {
 	}
 
 	public class MediaRouteChooserDialogFragment : Android.Support.V4.App.DialogFragment {
-		MediaRouteSelector mSelector;
 
-		public virtual MediaRouteSelector getRouteSelector ()
-		{
-			if (Jvm.Up (this, "getRouteSelector", out var r))
-				return (MediaRouteSelector) r;
-			ensureRouteSelector ();
-			return mSelector;
-		}
-
-		void ensureRouteSelector () => mSelector ??= SelectorArgument.read (this);
+		public virtual MediaRouteSelector getRouteSelector () => Jvm.Up (this, "getRouteSelector", out var r) ? (MediaRouteSelector) r : SelectorArgument.read (this);
 
 		/// Keeps the selector in the arguments and hands it to the dialog once there is one.
 		public virtual void setRouteSelector (MediaRouteSelector selector)
 		{
-			if (Jvm.Up (this, "setRouteSelector", out _, selector))
+			if (Jvm.Up (this, "setRouteSelector", out _, selector) || !SelectorArgument.write (this, selector))
 				return;
-			if (selector == null)
-				throw new ArgumentException ("selector must not be null");
-			ensureRouteSelector ();
-			if (mSelector.Equals (selector))
-				return;
-			mSelector = selector;
-			SelectorArgument.write (this, selector);
 			(Dialog as MediaRouteChooserDialog)?.setRouteSelector (selector);
 		}
 

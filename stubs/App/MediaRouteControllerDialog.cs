@@ -20,7 +20,6 @@ namespace android.support.v7.app {
 		readonly MediaRouterCallback mCallback;
 		readonly MediaRouter.RouteInfo mRoute;
 		bool mVolumeControlEnabled = true;
-		bool mCreated;
 		SeekBar mVolumeSlider;
 		View mControlView;
 
@@ -44,7 +43,7 @@ namespace android.support.v7.app {
 			if (Jvm.Up (this, "setVolumeControlEnabled", out _, enable) || mVolumeControlEnabled == enable)
 				return;
 			mVolumeControlEnabled = enable;
-			if (mCreated)
+			if (mVolumeSlider != null)
 				updateVolume ();
 		}
 
@@ -68,7 +67,6 @@ namespace android.support.v7.app {
 			if (mControlView != null)
 				layout.AddView (mControlView);
 			SetContentView (layout);
-			mCreated = true;
 			update ();
 		}
 

@@ -15,17 +15,22 @@ namespace android.support.v7.app {
 		public static MediaRouteSelector read (Android.Support.V4.App.Fragment fragment)
 			=> MediaRouteSelector.fromBundle (fragment.Arguments?.GetBundle (ARGUMENT_SELECTOR)) ?? MediaRouteSelector.EMPTY;
 
-		public static void write (Android.Support.V4.App.Fragment fragment, MediaRouteSelector selector)
+		/// Stores a new selector; false when the arguments hold that selector already.
+		public static bool write (Android.Support.V4.App.Fragment fragment, MediaRouteSelector selector)
 		{
+			if (selector == null)
+				throw new ArgumentException ("selector must not be null");
+			if (read (fragment).Equals (selector))
+				return false;
 			var args = fragment.Arguments ?? new Bundle ();
 			args.PutBundle (ARGUMENT_SELECTOR, selector.asBundle ());
 			fragment.Arguments = args;
+			return true;
 		}
 	}
 
 	public class MediaRouteDiscoveryFragment : Android.Support.V4.App.Fragment {
 		MediaRouter mRouter;
-		MediaRouteSelector mSelector;
 		MediaRouter.Callback mCallback;
 
 		public virtual MediaRouter getMediaRouter ()
@@ -38,31 +43,16 @@ namespace android.support.v7.app {
 
 		void ensureRouter () => mRouter ??= MediaRouter.getInstance (Activity ?? Android.App.Application.Context);
 
-		public virtual MediaRouteSelector getRouteSelector ()
-		{
-			if (Jvm.Up (this, "getRouteSelector", out var r))
-				return (MediaRouteSelector) r;
-			ensureRouteSelector ();
-			return mSelector;
-		}
-
-		void ensureRouteSelector () => mSelector ??= SelectorArgument.read (this);
+		public virtual MediaRouteSelector getRouteSelector () => Jvm.Up (this, "getRouteSelector", out var r) ? (MediaRouteSelector) r : SelectorArgument.read (this);
 
 		/// Keeps the selector in the arguments; a started fragment re-adds its callback with it.
 		public virtual void setRouteSelector (MediaRouteSelector selector)
 		{
-			if (Jvm.Up (this, "setRouteSelector", out _, selector))
+			if (Jvm.Up (this, "setRouteSelector", out _, selector) || !SelectorArgument.write (this, selector))
 				return;
-			if (selector == null)
-				throw new ArgumentException ("selector must not be null");
-			ensureRouteSelector ();
-			if (mSelector.Equals (selector))
-				return;
-			mSelector = selector;
-			SelectorArgument.write (this, selector);
 			if (mCallback != null) {
 				mRouter.removeCallback (mCallback);
-				mRouter.addCallback (mSelector, mCallback, onPrepareCallbackFlags ());
+				mRouter.addCallback (selector, mCallback, onPrepareCallbackFlags ());
 			}
 		}
 
@@ -72,7 +62,6 @@ namespace android.support.v7.app {
 
 		public override void OnCreate (Bundle savedInstanceState)
 		{
-			ensureRouteSelector ();
 			ensureRouter ();
 			mCallback = onCreateCallback ();
 		}
@@ -80,7 +69,7 @@ namespace android.support.v7.app {
 		public override void OnStart ()
 		{
 			if (mCallback != null)
-				mRouter.addCallback (mSelector, mCallback, onPrepareCallbackFlags ());
+				mRouter.addCallback (SelectorArgument.read (this), mCallback, onPrepareCallbackFlags ());
 		}
 
 		public override void OnStop ()

@@ -60,7 +60,6 @@ namespace android.support.v7.media {
 			public sealed class RemoteControlClientRecord {
 				readonly GlobalMediaRouter mRouter;
 				readonly RemoteControlClient mRemoteControlClient;
-				bool mDisconnected;
 
 				public RemoteControlClientRecord (GlobalMediaRouter router, object remoteControlClient)
 				{
@@ -72,23 +71,12 @@ namespace android.support.v7.media {
 
 				public object getRemoteControlClient () => mRemoteControlClient;
 
-				public void disconnect ()
-				{
-					mDisconnected = true;
-					mRemoteControlClient.OnVolumeSet = mRemoteControlClient.OnVolumeUpdate = null;
-				}
+				/// Stops handing the client's volume requests to the route.
+				public void disconnect () => mRemoteControlClient.OnVolumeSet = mRemoteControlClient.OnVolumeUpdate = null;
 
-				public void onVolumeSetRequest (int volume)
-				{
-					if (!mDisconnected)
-						mRouter.mSelectedRoute?.requestSetVolume (volume);
-				}
+				public void onVolumeSetRequest (int volume) => mRouter.mSelectedRoute?.requestSetVolume (volume);
 
-				public void onVolumeUpdateRequest (int delta)
-				{
-					if (!mDisconnected)
-						mRouter.mSelectedRoute?.requestUpdateVolume (delta);
-				}
+				public void onVolumeUpdateRequest (int delta) => mRouter.mSelectedRoute?.requestUpdateVolume (delta);
 
 				public void updatePlaybackInfo ()
 				{
@@ -102,7 +90,6 @@ namespace android.support.v7.media {
 			public sealed class MediaSessionRecord {
 				readonly GlobalMediaRouter mRouter;
 				readonly MediaSessionCompat mSession;
-				int mControlType, mMaxVolume;
 				VolumeProviderCompat mVolumeProvider;
 
 				public MediaSessionRecord (GlobalMediaRouter router, object mediaSession)
@@ -114,12 +101,10 @@ namespace android.support.v7.media {
 				/// Plays remotely with the route's volume; a provider of the same kind only takes the new volume.
 				public void configureVolume (int controlType, int max, int current)
 				{
-					if (mVolumeProvider != null && controlType == mControlType && max == mMaxVolume) {
+					if (mVolumeProvider != null && controlType == mVolumeProvider.VolumeControl && max == mVolumeProvider.MaxVolume) {
 						mVolumeProvider.CurrentVolume = current;
 						return;
 					}
-					mControlType = controlType;
-					mMaxVolume = max;
 					mVolumeProvider = new RouteVolume (mRouter, controlType, max, current);
 					mSession.SetPlaybackToRemote (mVolumeProvider);
 				}
