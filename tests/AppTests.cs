@@ -41,6 +41,12 @@ public class AppTests {
 			Assert.Equal (new [] { "added Route b" }, fragment.Callback.Events);
 			activity.SupportFragmentManager.Remove (fragment);
 			Assert.Null (provider.Request);
+			var next = new MediaRouteSelector.Builder ().AddControlCategory ("other.category").Build ();
+			fragment.RouteSelector = next;
+			Assert.Null (provider.Request);
+			activity.SupportFragmentManager.Add (fragment, "discovery");
+			Assert.Equal (next, provider.Request.Selector);
+			activity.SupportFragmentManager.Remove (fragment);
 		} finally {
 			router.RemoveProvider (provider);
 		}
@@ -100,6 +106,7 @@ public class AppTests {
 			Assert.Same (factory, action.DialogFactory);
 			Assert.NotNull (action.OnCreateActionView ());
 			action.MediaRouteButton.PerformClick ();
+			Assert.False (action.MediaRouteButton.PerformClick ());
 			Assert.Equal (new [] { "chooser" }, factory.Made);
 			Assert.Equal (selector, factory.Chooser.RouteSelector);
 			Assert.True (factory.Chooser.Dialog.IsShowing);
@@ -126,6 +133,11 @@ public class AppTests {
 	class FilteringDialog : MediaRouteChooserDialog {
 		public FilteringDialog (Context context) : base (context) { }
 		public override bool OnFilterRoute (MediaRouter.RouteInfo route) => route.Name != "Route b" && base.OnFilterRoute (route);
+		public override void OnFilterRoutes (IList<MediaRouter.RouteInfo> routes)
+		{
+			base.OnFilterRoutes (routes);
+			routes.Remove (routes.Single (r => r.Name == "Route x"));
+		}
 	}
 
 	class ChooserFragment : MediaRouteChooserDialogFragment {
@@ -142,7 +154,7 @@ public class AppTests {
 	[Fact]
 	public void ChooserListsFilteredSortedRoutesAndSelectsOne ()
 	{
-		var provider = new TestProvider ("c", "a", "b");
+		var provider = new TestProvider ("c", "a", "b", "x");
 		provider.Routes ["d"] = new MediaRouteDescriptor.Builder (TestProvider.Route ("d", "Route d", 1)).SetEnabled (false).Build ();
 		provider.Routes ["e"] = new MediaRouteDescriptor.Builder ("e", "Route e").Build ();
 		provider.Publish ();
@@ -152,10 +164,14 @@ public class AppTests {
 		try {
 			activity.SupportFragmentManager.Add (fragment, "chooser");
 			Assert.Equal (selector, fragment.Made.RouteSelector);
+			Assert.True (fragment.Made.IsShowing);
 			Assert.Equal (new [] { "Route a", "Route c" }, Rows (fragment.Made));
 			provider.Routes ["0"] = TestProvider.Route ("0", "Route 0", 1);
 			provider.Publish ();
 			Assert.Equal (new [] { "Route 0", "Route a", "Route c" }, Rows (fragment.Made));
+			provider.Routes ["c"] = new MediaRouteDescriptor.Builder ("c", "Route c").Build ();
+			provider.Publish ();
+			Assert.Equal (new [] { "Route 0", "Route a" }, Rows (fragment.Made));
 			var list = (ListView) fragment.Made.FindViewById (R.id.media_route_list);
 			var adapter = Java.Lang.Object.GetObject<MediaRouteChooserDialog.RouteAdapter> (list.Adapter.Handle, JniHandleOwnership.DoNotTransfer);
 			adapter.OnItemClick (list, null, 1, 1);
@@ -215,6 +231,7 @@ public class AppTests {
 			Named ("Route a").Select ();
 			activity.SupportFragmentManager.Add (fragment, "controller");
 			var dialog = fragment.Made;
+			Assert.True (dialog.IsShowing);
 			Assert.Equal ("Route a", dialog.Title);
 			Assert.Equal ("Route a", dialog.Route.Name);
 			Assert.Same (dialog.Control, dialog.MediaControlView);
@@ -222,6 +239,8 @@ public class AppTests {
 			Assert.Equal ((ViewStates.Visible, 10, 3), (slider.Visibility, slider.Max, slider.Progress));
 			dialog.Route.RequestSetVolume (5);
 			Assert.Equal (5, slider.Progress);
+			slider.Progress = 7;
+			Assert.Equal (7, dialog.Route.Volume);
 			dialog.VolumeControlEnabled = false;
 			Assert.Equal (ViewStates.Gone, slider.Visibility);
 			dialog.FindViewById (R.id.media_route_disconnect).PerformClick ();

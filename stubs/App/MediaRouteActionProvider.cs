@@ -88,17 +88,25 @@ namespace android.support.v7.app {
 
 		public void setDialogFactory (MediaRouteDialogFactory factory) => mDialogFactory = factory ?? throw new ArgumentException ("factory must not be null");
 
-		/// Shows the chooser while the default route is selected, else the selected route's controller.
+		const string CHOOSER_FRAGMENT_TAG = "android.support.v7.mediarouter:MediaRouteChooserDialogFragment";
+		const string CONTROLLER_FRAGMENT_TAG = "android.support.v7.mediarouter:MediaRouteControllerDialogFragment";
+
+		/// Shows the chooser while the default route is selected, else the selected route's controller;
+		/// false, showing nothing, while that dialog is shown already.
 		public bool showDialog ()
 		{
 			var manager = (Context as Android.Support.V4.App.FragmentActivity)?.SupportFragmentManager
 				?? throw new InvalidOperationException ("The activity must be a subclass of FragmentActivity");
 			if (mRouter.getSelectedRoute ().isDefault ()) {
+				if (manager.FindFragmentByTag (CHOOSER_FRAGMENT_TAG) != null)
+					return false;
 				var chooser = mDialogFactory.onCreateChooserDialogFragment ();
 				chooser.setRouteSelector (mSelector);
-				chooser.Show (manager, "android.support.v7.mediarouter:MediaRouteChooserDialogFragment");
+				chooser.Show (manager, CHOOSER_FRAGMENT_TAG);
 			} else {
-				mDialogFactory.onCreateControllerDialogFragment ().Show (manager, "android.support.v7.mediarouter:MediaRouteControllerDialogFragment");
+				if (manager.FindFragmentByTag (CONTROLLER_FRAGMENT_TAG) != null)
+					return false;
+				mDialogFactory.onCreateControllerDialogFragment ().Show (manager, CONTROLLER_FRAGMENT_TAG);
 			}
 			return true;
 		}

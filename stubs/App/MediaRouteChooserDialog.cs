@@ -15,6 +15,8 @@ using android.support.v7.mediarouter;
 namespace android.support.v7.app {
 
 	public class MediaRouteChooserDialog : Android.App.Dialog {
+		/// Scans actively, and hears of every route's changes, so that a listed route that stops matching is dropped.
+		const int CALLBACK_FLAGS = MediaRouter.CALLBACK_FLAG_PERFORM_ACTIVE_SCAN | MediaRouter.CALLBACK_FLAG_UNFILTERED_EVENTS;
 		readonly MediaRouter mRouter;
 		readonly MediaRouterCallback mCallback;
 		MediaRouteSelector mSelector = MediaRouteSelector.EMPTY;
@@ -42,7 +44,7 @@ namespace android.support.v7.app {
 			mSelector = selector;
 			if (IsShowing) {
 				mRouter.removeCallback (mCallback);
-				mRouter.addCallback (selector, mCallback, MediaRouter.CALLBACK_FLAG_PERFORM_ACTIVE_SCAN);
+				mRouter.addCallback (selector, mCallback, CALLBACK_FLAGS);
 			}
 			refreshRoutes ();
 		}
@@ -77,7 +79,7 @@ namespace android.support.v7.app {
 
 		public override void OnAttachedToWindow ()
 		{
-			mRouter.addCallback (mSelector, mCallback, MediaRouter.CALLBACK_FLAG_PERFORM_ACTIVE_SCAN);
+			mRouter.addCallback (mSelector, mCallback, CALLBACK_FLAGS);
 			refreshRoutes ();
 		}
 

@@ -1,9 +1,9 @@
 // Replacement for the Java media router library's android.support.v7.app.MediaRouteControllerDialog
 // and MediaRouteControllerDialogFragment, written from their bindings in src/: the dialog controls
 // the route selected when it was made. It shows the route's name as its title, a volume slider
-// while volume control is enabled and the route's volume is variable, the view from
-// onCreateMediaControlView, and a disconnect button that selects the default route and dismisses;
-// it dismisses itself once its route is no longer selected. Plain views, no drawing.
+// while volume control is enabled and the route's volume is variable (moving it requests that
+// volume), the view from onCreateMediaControlView, and a disconnect button that selects the default
+// route and dismisses; it dismisses itself once its route is no longer selected. Plain views, no drawing.
 using System;
 using Android.Content;
 using Android.OS;
@@ -62,6 +62,11 @@ namespace android.support.v7.app {
 			};
 			layout.AddView (disconnect);
 			mVolumeSlider = new SeekBar (Context) { Id = R.id.media_route_volume_slider };
+			// A user's move requests that volume; the dialog's own update to the route's volume sends nothing.
+			mVolumeSlider.ProgressChanged += (sender, e) => {
+				if (mVolumeSlider.Progress != mRoute.getVolume ())
+					mRoute.requestSetVolume (mVolumeSlider.Progress);
+			};
 			layout.AddView (mVolumeSlider);
 			mControlView = onCreateMediaControlView (savedInstanceState);
 			if (mControlView != null)

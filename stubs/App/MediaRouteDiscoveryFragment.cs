@@ -32,6 +32,7 @@ namespace android.support.v7.app {
 	public class MediaRouteDiscoveryFragment : Android.Support.V4.App.Fragment {
 		MediaRouter mRouter;
 		MediaRouter.Callback mCallback;
+		bool mStarted;
 
 		public virtual MediaRouter getMediaRouter ()
 		{
@@ -50,7 +51,7 @@ namespace android.support.v7.app {
 		{
 			if (Jvm.Up (this, "setRouteSelector", out _, selector) || !SelectorArgument.write (this, selector))
 				return;
-			if (mCallback != null) {
+			if (mStarted && mCallback != null) {
 				mRouter.removeCallback (mCallback);
 				mRouter.addCallback (selector, mCallback, onPrepareCallbackFlags ());
 			}
@@ -68,12 +69,14 @@ namespace android.support.v7.app {
 
 		public override void OnStart ()
 		{
+			mStarted = true;
 			if (mCallback != null)
 				mRouter.addCallback (SelectorArgument.read (this), mCallback, onPrepareCallbackFlags ());
 		}
 
 		public override void OnStop ()
 		{
+			mStarted = false;
 			if (mCallback != null)
 				mRouter.removeCallback (mCallback);
 		}

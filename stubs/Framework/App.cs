@@ -45,7 +45,7 @@ namespace Android.App {
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
 	public class Dialog : Java.Lang.Object {
-		bool created;
+		bool created, showing;
 		readonly Context context;
 		string title;
 		Android.Views.View content;
@@ -54,7 +54,7 @@ namespace Android.App {
 		Dialog Self => JavaSide<Dialog> () ?? this;
 		public Context Context => Self.context;
 		public string Title { get => Self.title; set => Self.title = value; }
-		public bool IsShowing { get; private set; }
+		public bool IsShowing => Self.showing;
 		/// Raised once the dialog is dismissed; a dialog fragment removes itself on it.
 		EventHandler dismissed;
 		public event EventHandler DismissEvent { add => Self.dismissed += value; remove => Self.dismissed -= value; }
@@ -66,21 +66,21 @@ namespace Android.App {
 		public void Show ()
 		{
 			var d = Self;
-			if (d.IsShowing)
+			if (d.showing)
 				return;
 			if (!d.created) {
 				d.created = true;
 				d.OnCreate (null);
 			}
-			d.IsShowing = true;
+			d.showing = true;
 			d.OnAttachedToWindow ();
 		}
 		public void Dismiss ()
 		{
 			var d = Self;
-			if (!d.IsShowing)
+			if (!d.showing)
 				return;
-			d.IsShowing = false;
+			d.showing = false;
 			d.OnDetachedFromWindow ();
 			d.dismissed?.Invoke (d, EventArgs.Empty);
 		}
@@ -146,9 +146,20 @@ namespace Android.Widget {
 
 	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
 	public class SeekBar : Android.Views.View {
+		int progress;
 		public SeekBar (Context context) : base (context) { }
 		public int Max { get; set; }
-		public int Progress { get; set; }
+		/// Raised when Progress takes a new value.
+		public event EventHandler ProgressChanged;
+		public int Progress {
+			get => progress;
+			set {
+				if (progress == value)
+					return;
+				progress = value;
+				ProgressChanged?.Invoke (this, EventArgs.Empty);
+			}
+		}
 	}
 
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]

@@ -29,7 +29,6 @@ namespace Android.Runtime {
 			public Type Class;
 			public string Name, Signature;
 			public MemberInfo Info;
-			public char[] Kinds;
 		}
 
 		// Handles
