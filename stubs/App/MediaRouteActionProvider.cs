@@ -97,16 +97,16 @@ namespace android.support.v7.app {
 		{
 			var manager = (Context as Android.Support.V4.App.FragmentActivity)?.SupportFragmentManager
 				?? throw new InvalidOperationException ("The activity must be a subclass of FragmentActivity");
-			if (mRouter.getSelectedRoute ().isDefault ()) {
-				if (manager.FindFragmentByTag (CHOOSER_FRAGMENT_TAG) != null)
-					return false;
+			var showChooser = mRouter.getSelectedRoute ().isDefault ();
+			var tag = showChooser ? CHOOSER_FRAGMENT_TAG : CONTROLLER_FRAGMENT_TAG;
+			if (manager.FindFragmentByTag (tag) != null)
+				return false;
+			if (showChooser) {
 				var chooser = mDialogFactory.onCreateChooserDialogFragment ();
 				chooser.setRouteSelector (mSelector);
-				chooser.Show (manager, CHOOSER_FRAGMENT_TAG);
+				chooser.Show (manager, tag);
 			} else {
-				if (manager.FindFragmentByTag (CONTROLLER_FRAGMENT_TAG) != null)
-					return false;
-				mDialogFactory.onCreateControllerDialogFragment ().Show (manager, CONTROLLER_FRAGMENT_TAG);
+				mDialogFactory.onCreateControllerDialogFragment ().Show (manager, tag);
 			}
 			return true;
 		}
