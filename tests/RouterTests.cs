@@ -52,7 +52,7 @@ public class RouterTests : IDisposable {
 		router.SelectRoute (Route ("Route a"));
 		Route ("Route b").Select ();
 		Assert.Equal (new [] { "create a", "select a", "unselect a", "release a", "create b", "select b" }, provider.Log);
-		Assert.Equal (new [] { "unselected Phone", "selected Route a", "unselected Route a", "selected Route b" }, callback.Events);
+		Assert.Equal (new [] { "unselected Phone for Route a", "selected Route a", "unselected Route a for Route b", "selected Route b" }, callback.Events);
 		Assert.True (Route ("Route b").IsSelected);
 		Assert.Equal ("Route b", router.SelectedRoute.Name);
 

@@ -81,7 +81,7 @@ public class RecordingCallback : MediaRouter.Callback {
 	public override void OnRouteChanged (MediaRouter router, MediaRouter.RouteInfo route) => Events.Add ("changed " + route.Name);
 	public override void OnRouteVolumeChanged (MediaRouter router, MediaRouter.RouteInfo route) => Events.Add ("volume " + route.Name + " " + route.Volume);
 	public override void OnRouteSelected (MediaRouter router, MediaRouter.RouteInfo route) => Events.Add ("selected " + route.Name);
-	public override void OnRouteUnselected (MediaRouter router, MediaRouter.RouteInfo route) => Events.Add ("unselected " + route.Name);
+	public override void OnRouteUnselected (MediaRouter router, MediaRouter.RouteInfo route) => Events.Add ("unselected " + route.Name + " for " + router.SelectedRoute.Name);
 	public override void OnProviderAdded (MediaRouter router, MediaRouter.ProviderInfo provider) => Events.Add ("provider added");
 	public override void OnProviderRemoved (MediaRouter router, MediaRouter.ProviderInfo provider) => Events.Add ("provider removed");
 }

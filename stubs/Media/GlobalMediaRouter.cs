@@ -73,21 +73,23 @@ namespace android.support.v7.media {
 			{
 				if (mSelectedRoute == route)
 					return;
-				if (mSelectedRoute != null) {
-					mCallbackHandler.post (CallbackHandler.MSG_ROUTE_UNSELECTED, mSelectedRoute);
-					if (mSelectedRouteController != null) {
-						mSelectedRouteController.onUnselect ();
-						mSelectedRouteController.onRelease ();
-						mSelectedRouteController = null;
-					}
+				var unselected = mSelectedRoute;
+				if (mSelectedRouteController != null) {
+					mSelectedRouteController.onUnselect ();
+					mSelectedRouteController.onRelease ();
+					mSelectedRouteController = null;
 				}
 				mSelectedRoute = route;
 				if (route != null) {
 					mSelectedRouteController = route.getProviderInstance ().onCreateRouteController (route.mDescriptorId);
 					mSelectedRouteController?.onSelect ();
-					mCallbackHandler.post (CallbackHandler.MSG_ROUTE_SELECTED, route);
 				}
 				updatePlaybackInfoFromSelectedRoute ();
+				// The handler delivers at once, so the callbacks are told once the new route is in place.
+				if (unselected != null)
+					mCallbackHandler.post (CallbackHandler.MSG_ROUTE_UNSELECTED, unselected);
+				if (route != null)
+					mCallbackHandler.post (CallbackHandler.MSG_ROUTE_SELECTED, route);
 			}
 
 			public void requestSetVolume (RouteInfo route, int volume)
