@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.OS;
 using Android.Support.V7.Media;
@@ -83,7 +84,7 @@ public class RecordingCallback : MediaRouter.Callback {
 	public override void OnRouteSelected (MediaRouter router, MediaRouter.RouteInfo route) => Events.Add ("selected " + route.Name);
 	public override void OnRouteUnselected (MediaRouter router, MediaRouter.RouteInfo route) => Events.Add ("unselected " + route.Name + " for " + router.SelectedRoute.Name);
 	public override void OnProviderAdded (MediaRouter router, MediaRouter.ProviderInfo provider) => Events.Add ("provider added");
-	public override void OnProviderRemoved (MediaRouter router, MediaRouter.ProviderInfo provider) => Events.Add ("provider removed");
+	public override void OnProviderRemoved (MediaRouter router, MediaRouter.ProviderInfo provider) => Events.Add (router.Providers.Any (p => p.ProviderInstance == provider.ProviderInstance) ? "provider still listed" : "provider removed");
 }
 
 /// Keeps a control request's answer.

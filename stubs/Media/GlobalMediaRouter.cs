@@ -132,8 +132,8 @@ namespace android.support.v7.media {
 				provider.setCallback (null);
 				provider.setDiscoveryRequest (null);
 				updateProviderContents (info, null);
-				mCallbackHandler.post (CallbackHandler.MSG_PROVIDER_REMOVED, info);
 				mProviders.Remove (info);
+				mCallbackHandler.post (CallbackHandler.MSG_PROVIDER_REMOVED, info);
 			}
 
 			void updateProviderDescriptor (MediaRouteProvider provider, MediaRouteProviderDescriptor descriptor)
