@@ -171,7 +171,7 @@ public class PlaybackTests : IDisposable {
 			"session status paused False", "session session1 0 paused False",
 			"session session1 0 paused False",
 			"session session1 0 paused False",
-			"session session1 1 paused False", "session changed none",
+			"session changed none", "session session1 1 paused False",
 		}, heard);
 	}
 

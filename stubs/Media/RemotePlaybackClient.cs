@@ -203,9 +203,9 @@ namespace android.support.v7.media {
 				adoptSession (sessionIdResult);
 				if (sessionIdResult == null)
 					return false;
-				callback?.onResult (data, sessionIdResult, sessionStatus);
 				if (intent.Action == ACTION + "END_SESSION" && sessionIdResult == mSessionId)
 					setSessionId (null);
+				callback?.onResult (data, sessionIdResult, sessionStatus);
 				return true;
 			}));
 		}
