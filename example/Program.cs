@@ -11,7 +11,7 @@ static class Example {
 
 	static void Main ()
 	{
-		// Job 1: describe a route, and read it back after a bundle round trip.
+		// Describe a route, and read it back after a bundle round trip.
 		var route = new MediaRouteDescriptor.Builder ("tv", "Living room TV")
 			.SetDescription ("Idle")
 			.SetVolume (5)
@@ -20,21 +20,21 @@ static class Example {
 		var copy = MediaRouteDescriptor.FromBundle (route.AsBundle ());
 		Console.WriteLine ($"route {copy.Id}: {copy.Name} ({copy.Description}), volume {copy.Volume}/{copy.VolumeMax}, valid {copy.IsValid}");
 
-		// Job 2: a selector for the speakers and a discovery request over it.
+		// A selector for the speakers and a discovery request over it.
 		var selector = new MediaRouteSelector.Builder ()
 			.AddControlCategory (Category)
 			.Build ();
 		var request = new MediaRouteDiscoveryRequest (selector, true);
 		Console.WriteLine ($"discovery request: active scan {request.IsActiveScan}, valid {request.IsValid}, same after bundle {request.Equals (MediaRouteDiscoveryRequest.FromBundle (request.AsBundle ()))}");
 
-		// Jobs 3 to 6: a provider with two speakers; select one, set its volume, send it a request.
+		// A provider with two speakers; select one, set its volume, send it a request.
 		var router = MediaRouter.GetInstance (Android.App.Application.Context);
 		router.AddCallback (selector, new Printer ());
 		router.AddProvider (new Speakers ());
 		foreach (var r in router.Routes)
 			Console.WriteLine ($"  {r.Name}{(r.IsDefault ? " (default)" : "")}{(r.IsSelected ? " (selected)" : "")}");
 		var kitchen = router.Routes [router.Routes.Count - 1];
-		// Job 10: the action provider's button opens the chooser, and once a route is selected its controller.
+		// The action provider's button opens the chooser, and once a route is selected its controller.
 		var action = new MediaRouteActionProvider (new Android.Support.V4.App.FragmentActivity ()) { RouteSelector = selector, DialogFactory = new Dialogs () };
 		action.OnCreateActionView ();
 		action.MediaRouteButton.PerformClick ();
@@ -45,7 +45,7 @@ static class Example {
 		ping.AddCategory (Category);
 		kitchen.SendControlRequest (ping, new Answer ());
 
-		// Job 7: play one item on the kitchen speaker and pause it.
+		// Play one item on the kitchen speaker and pause it.
 		var client = new RemotePlaybackClient (Android.App.Application.Context, kitchen);
 		client.Play (Android.Net.Uri.Parse ("http://example.invalid/song.mp3"), "audio/mpeg", null, 0, null, new Played ());
 		client.Pause (null, new Paused ());
