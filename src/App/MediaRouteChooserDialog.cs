@@ -222,8 +222,7 @@ namespace Android.Support.V7.App {
 		{
 			global::Android.Support.V7.App.MediaRouteChooserDialog __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.App.MediaRouteChooserDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Support.V7.Media.MediaRouter.RouteInfo route = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.RouteInfo> (native_route, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnFilterRoute (route);
-			return __ret;
+			return __this.OnFilterRoute (route);
 		}
 	#pragma warning restore 0169
 
@@ -427,8 +426,7 @@ namespace Android.Support.V7.App {
 						sInstance_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "sInstance", "Landroid/support/v7/app/MediaRouteChooserDialog$RouteComparator;");
 					// Each get reads the Java field again, and the returned local reference is
 					// owned by the wrapper through TransferLocalRef.
-					IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, sInstance_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.App.MediaRouteChooserDialog.RouteComparator> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.App.MediaRouteChooserDialog.RouteComparator> (JNIEnv.GetStaticObjectField (class_ref, sInstance_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					if (sInstance_jfieldId == IntPtr.Zero)
@@ -468,8 +466,7 @@ namespace Android.Support.V7.App {
 				if (id_compare_Landroid_support_v7_media_MediaRouter_RouteInfo_Landroid_support_v7_media_MediaRouter_RouteInfo_ == IntPtr.Zero)
 					id_compare_Landroid_support_v7_media_MediaRouter_RouteInfo_Landroid_support_v7_media_MediaRouter_RouteInfo_ = JNIEnv.GetMethodID (class_ref, "compare", "(Landroid/support/v7/media/MediaRouter$RouteInfo;Landroid/support/v7/media/MediaRouter$RouteInfo;)I");
 
-				int __ret = JNIEnv.CallIntMethod (Handle, id_compare_Landroid_support_v7_media_MediaRouter_RouteInfo_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (p0), new JValue (p1));
-				return __ret;
+				return JNIEnv.CallIntMethod (Handle, id_compare_Landroid_support_v7_media_MediaRouter_RouteInfo_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (p0), new JValue (p1));
 			}
 
 			/// <summary>
@@ -486,8 +483,7 @@ namespace Android.Support.V7.App {
 
 				// The integer result is returned unchanged; its sign gives the order of p0
 				// relative to p1, as with any Java Comparator.
-				int __ret = JNIEnv.CallIntMethod (Handle, id_compare_Ljava_lang_Object_Ljava_lang_Object_, new JValue (p0), new JValue (p1));
-				return __ret;
+				return JNIEnv.CallIntMethod (Handle, id_compare_Ljava_lang_Object_Ljava_lang_Object_, new JValue (p0), new JValue (p1));
 			}
 		}
 	}

@@ -168,8 +168,7 @@ namespace Android.Support.V7.App {
 			MediaRouteChooserDialogFragment __this = Java.Lang.Object.GetObject<MediaRouteChooserDialogFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Content.Context context = Java.Lang.Object.GetObject<Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			Android.OS.Bundle savedInstanceState = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_savedInstanceState, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnCreateChooserDialog (context, savedInstanceState));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnCreateChooserDialog (context, savedInstanceState));
 		}
 
 		static IntPtr id_onCreateChooserDialog_Landroid_content_Context_Landroid_os_Bundle_;
@@ -184,9 +183,9 @@ namespace Android.Support.V7.App {
 				if (id_onCreateChooserDialog_Landroid_content_Context_Landroid_os_Bundle_ == IntPtr.Zero)
 					id_onCreateChooserDialog_Landroid_content_Context_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateChooserDialog", "(Landroid/content/Context;Landroid/os/Bundle;)Landroid/support/v7/app/MediaRouteChooserDialog;");
 				if (GetType () == ThresholdType)
-					return Android.Support.V7.App.MediaRouteChooserDialog.GetObject<Android.Support.V7.App.MediaRouteChooserDialog> (JNIEnv.CallObjectMethod (((Java.Lang.Object) this).Handle, id_onCreateChooserDialog_Landroid_content_Context_Landroid_os_Bundle_, new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
+					return Android.Support.V7.App.MediaRouteChooserDialog.GetObject<Android.Support.V7.App.MediaRouteChooserDialog> (JNIEnv.CallObjectMethod (Handle, id_onCreateChooserDialog_Landroid_content_Context_Landroid_os_Bundle_, new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
 				else
-					return Android.Support.V7.App.MediaRouteChooserDialog.GetObject<Android.Support.V7.App.MediaRouteChooserDialog> (JNIEnv.CallNonvirtualObjectMethod (((Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateChooserDialog", "(Landroid/content/Context;Landroid/os/Bundle;)Landroid/support/v7/app/MediaRouteChooserDialog;"), new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
+					return Android.Support.V7.App.MediaRouteChooserDialog.GetObject<Android.Support.V7.App.MediaRouteChooserDialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateChooserDialog", "(Landroid/content/Context;Landroid/os/Bundle;)Landroid/support/v7/app/MediaRouteChooserDialog;"), new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

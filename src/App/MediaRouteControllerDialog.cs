@@ -258,8 +258,7 @@ namespace Android.Support.V7.App {
 		{
 			MediaRouteControllerDialog __this = Java.Lang.Object.GetObject<MediaRouteControllerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.OS.Bundle savedInstanceState = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_savedInstanceState, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnCreateMediaControlView (savedInstanceState));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnCreateMediaControlView (savedInstanceState));
 		}
 
 		static IntPtr id_onCreateMediaControlView_Landroid_os_Bundle_;
@@ -270,9 +269,9 @@ namespace Android.Support.V7.App {
 				if (id_onCreateMediaControlView_Landroid_os_Bundle_ == IntPtr.Zero)
 					id_onCreateMediaControlView_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateMediaControlView", "(Landroid/os/Bundle;)Landroid/view/View;");
 				if (GetType () == ThresholdType)
-					return Android.Views.View.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (((Java.Lang.Object) this).Handle, id_onCreateMediaControlView_Landroid_os_Bundle_, new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
+					return Android.Views.View.GetObject<Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_onCreateMediaControlView_Landroid_os_Bundle_, new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
 				else
-					return Android.Views.View.GetObject<Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (((Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateMediaControlView", "(Landroid/os/Bundle;)Landroid/view/View;"), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
+					return Android.Views.View.GetObject<Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateMediaControlView", "(Landroid/os/Bundle;)Landroid/view/View;"), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

@@ -97,8 +97,7 @@ namespace Android.Support.V7.App {
 			Android.Support.V7.App.MediaRouteControllerDialogFragment __this = global::Java.Lang.Object.GetObject<Android.Support.V7.App.MediaRouteControllerDialogFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			global::Android.OS.Bundle savedInstanceState = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_savedInstanceState, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnCreateControllerDialog (context, savedInstanceState));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnCreateControllerDialog (context, savedInstanceState));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v7.app']/class[@name='MediaRouteControllerDialogFragment']/method[@name='onCreateControllerDialog' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.os.Bundle']]"
@@ -112,11 +111,9 @@ namespace Android.Support.V7.App {
 			// back into that override and recurse, so the else branch calls the ThresholdClass
 			// implementation nonvirtually, looking its method ID up on every call.
 			if (GetType () == ThresholdType) {
-				Android.Support.V7.App.MediaRouteControllerDialog __ret = global::Java.Lang.Object.GetObject<Android.Support.V7.App.MediaRouteControllerDialog> (JNIEnv.CallObjectMethod (Handle, id_onCreateControllerDialog_Landroid_content_Context_Landroid_os_Bundle_, new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Android.Support.V7.App.MediaRouteControllerDialog> (JNIEnv.CallObjectMethod (Handle, id_onCreateControllerDialog_Landroid_content_Context_Landroid_os_Bundle_, new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
 			} else {
-				Android.Support.V7.App.MediaRouteControllerDialog __ret = global::Java.Lang.Object.GetObject<Android.Support.V7.App.MediaRouteControllerDialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateControllerDialog", "(Landroid/content/Context;Landroid/os/Bundle;)Landroid/support/v7/app/MediaRouteControllerDialog;"), new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<Android.Support.V7.App.MediaRouteControllerDialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateControllerDialog", "(Landroid/content/Context;Landroid/os/Bundle;)Landroid/support/v7/app/MediaRouteControllerDialog;"), new JValue (context), new JValue (savedInstanceState)), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -200,8 +200,7 @@ namespace Android.Support.V7.Media
 		{
 			if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
 				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaItemStatus;");
-			global::Android.Support.V7.Media.MediaItemStatus __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaItemStatus> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaItemStatus> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <java-name>android/support/v7/media/MediaItemStatus$Builder</java-name>
@@ -346,8 +345,7 @@ namespace Android.Support.V7.Media
 			{
 				if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
 					id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaItemStatus$Builder;");
-				global::Android.Support.V7.Media.MediaItemStatus.Builder __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaItemStatus.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, new JValue (extras)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaItemStatus.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setExtras_Landroid_os_Bundle_, new JValue (extras)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			/// <summary>

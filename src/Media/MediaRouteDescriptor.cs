@@ -200,8 +200,7 @@ namespace Android.Support.V7.Media {
 		{
 			if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
 				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDescriptor;");
-			global::Android.Support.V7.Media.MediaRouteDescriptor __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDescriptor> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDescriptor> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("android/support/v7/media/MediaRouteDescriptor$Builder", DoNotGenerateAcw=true)]
@@ -278,8 +277,7 @@ namespace Android.Support.V7.Media {
 			{
 				if (id_addControlFilter_Landroid_content_IntentFilter_ == IntPtr.Zero)
 					id_addControlFilter_Landroid_content_IntentFilter_ = JNIEnv.GetMethodID (class_ref, "addControlFilter", "(Landroid/content/IntentFilter;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
-				global::Android.Support.V7.Media.MediaRouteDescriptor.Builder __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addControlFilter_Landroid_content_IntentFilter_, new JValue (filter)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addControlFilter_Landroid_content_IntentFilter_, new JValue (filter)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_addControlFilters_Ljava_util_Collection_;
@@ -339,8 +337,7 @@ namespace Android.Support.V7.Media {
 			{
 				if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
 					id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDescriptor$Builder;");
-				global::Android.Support.V7.Media.MediaRouteDescriptor.Builder __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setExtras_Landroid_os_Bundle_, new JValue (extras)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_setExtras_Landroid_os_Bundle_, new JValue (extras)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_setId_Ljava_lang_String_;

@@ -143,8 +143,7 @@ namespace Android.Support.V7.Media
 				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteDiscoveryRequest;");
 			// The bundle goes in as a JValue; the Java result is wrapped, or left null when Java
 			// returns null.
-			global::Android.Support.V7.Media.MediaRouteDiscoveryRequest __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDiscoveryRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteDiscoveryRequest> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -138,8 +138,7 @@ namespace Android.Support.V7.Media {
 		{
 			global::Android.Support.V7.Media.MediaRouteProvider __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string routeId = JNIEnv.GetString (native_routeId, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnCreateRouteController (routeId));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnCreateRouteController (routeId));
 		}
 #pragma warning restore 0169
 
@@ -405,8 +404,7 @@ namespace Android.Support.V7.Media {
 				global::Android.Support.V7.Media.MediaRouteProvider.RouteController __this = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProvider.RouteController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Android.Content.Intent intent = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_intent, JniHandleOwnership.DoNotTransfer);
 				global::Android.Support.V7.Media.MediaRouter.ControlRequestCallback _callback = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter.ControlRequestCallback> (native__callback, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.OnControlRequest (intent, _callback);
-				return __ret;
+				return __this.OnControlRequest (intent, _callback);
 			}
 #pragma warning restore 0169
 

@@ -32,7 +32,7 @@ namespace Android.Support.V7.Media {
 			get {
 				if (id_isValid == IntPtr.Zero)
 					id_isValid = JNIEnv.GetMethodID (class_ref, "isValid", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isValid);
+				return JNIEnv.CallBooleanMethod (Handle, id_isValid);
 			}
 		}
 
@@ -43,7 +43,7 @@ namespace Android.Support.V7.Media {
 			get {
 				if (id_getRoutes == IntPtr.Zero)
 					id_getRoutes = JNIEnv.GetMethodID (class_ref, "getRoutes", "()Ljava/util/List;");
-				return global::Android.Runtime.JavaList<global::Android.Support.V7.Media.MediaRouteDescriptor>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRoutes), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Android.Support.V7.Media.MediaRouteDescriptor>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRoutes), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -54,7 +54,7 @@ namespace Android.Support.V7.Media {
 		{
 			if (id_asBundle == IntPtr.Zero)
 				id_asBundle = JNIEnv.GetMethodID (class_ref, "asBundle", "()Landroid/os/Bundle;");
-			return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_asBundle), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallObjectMethod (Handle, id_asBundle), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_fromBundle_Landroid_os_Bundle_;
@@ -65,8 +65,7 @@ namespace Android.Support.V7.Media {
 		{
 			if (id_fromBundle_Landroid_os_Bundle_ == IntPtr.Zero)
 				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaRouteProviderDescriptor;");
-			global::Android.Support.V7.Media.MediaRouteProviderDescriptor __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouteProviderDescriptor$Builder']"
@@ -95,14 +94,14 @@ namespace Android.Support.V7.Media {
 			[Register (".ctor", "()V", "")]
 			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
-				if (((object) this).GetType () != typeof (Builder)) {
+				if (GetType () != typeof (Builder)) {
 					SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue [0]),
+						JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]),
 						JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V", new JValue [0]);
+					JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 					return;
 				}
 
@@ -111,7 +110,7 @@ namespace Android.Support.V7.Media {
 				SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue [0]),
 					JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor, new JValue [0]);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 			}
 
 			static IntPtr id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_;
@@ -119,14 +118,14 @@ namespace Android.Support.V7.Media {
 			[Register (".ctor", "(Landroid/support/v7/media/MediaRouteProviderDescriptor;)V", "")]
 			public Builder (global::Android.Support.V7.Media.MediaRouteProviderDescriptor descriptor) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
-				if (((object) this).GetType () != typeof (Builder)) {
+				if (GetType () != typeof (Builder)) {
 					SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/support/v7/media/MediaRouteProviderDescriptor;)V", new JValue (descriptor)),
+						JNIEnv.StartCreateInstance (GetType (), "(Landroid/support/v7/media/MediaRouteProviderDescriptor;)V", new JValue (descriptor)),
 						JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Landroid/support/v7/media/MediaRouteProviderDescriptor;)V", new JValue (descriptor));
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v7/media/MediaRouteProviderDescriptor;)V", new JValue (descriptor));
 					return;
 				}
 
@@ -135,7 +134,7 @@ namespace Android.Support.V7.Media {
 				SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_, new JValue (descriptor)),
 					JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_, new JValue (descriptor));
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v7_media_MediaRouteProviderDescriptor_, new JValue (descriptor));
 			}
 
 			static IntPtr id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_;
@@ -145,8 +144,7 @@ namespace Android.Support.V7.Media {
 			{
 				if (id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_ == IntPtr.Zero)
 					id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_ = JNIEnv.GetMethodID (class_ref, "addRoute", "(Landroid/support/v7/media/MediaRouteDescriptor;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;");
-				global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_, new JValue (route)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addRoute_Landroid_support_v7_media_MediaRouteDescriptor_, new JValue (route)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_addRoutes_Ljava_util_Collection_;
@@ -157,7 +155,7 @@ namespace Android.Support.V7.Media {
 				if (id_addRoutes_Ljava_util_Collection_ == IntPtr.Zero)
 					id_addRoutes_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "addRoutes", "(Ljava/util/Collection;)Landroid/support/v7/media/MediaRouteProviderDescriptor$Builder;");
 				IntPtr native_routes = global::Android.Runtime.JavaCollection<global::Android.Support.V7.Media.MediaRouteDescriptor>.ToLocalJniHandle (routes);
-				global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addRoutes_Ljava_util_Collection_, new JValue (native_routes)), JniHandleOwnership.TransferLocalRef);
+				global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor.Builder> (JNIEnv.CallObjectMethod (Handle, id_addRoutes_Ljava_util_Collection_, new JValue (native_routes)), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.DeleteLocalRef (native_routes);
 				return __ret;
 			}
@@ -169,7 +167,7 @@ namespace Android.Support.V7.Media {
 			{
 				if (id_build == IntPtr.Zero)
 					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Landroid/support/v7/media/MediaRouteProviderDescriptor;");
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_build), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouteProviderDescriptor> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -152,8 +152,7 @@ namespace Android.Support.V7.Media {
 		static IntPtr n_OnBind_Landroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_intent) {
 			MediaRouteProviderService __this = Java.Lang.Object.GetObject<MediaRouteProviderService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Content.Intent intent = Java.Lang.Object.GetObject<Android.Content.Intent> (native_intent, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnBind (intent));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnBind (intent));
 		}
 
 		[Register ("onBind", "(Landroid/content/Intent;)Landroid/os/IBinder;", "GetOnBind_Landroid_content_Intent_Handler")]
@@ -238,8 +237,7 @@ namespace Android.Support.V7.Media {
 				get {
 					if (mDiscoveryRequest_jfieldId == IntPtr.Zero)
 						mDiscoveryRequest_jfieldId = JNIEnv.GetFieldID (class_ref, "mDiscoveryRequest", "Landroid/support/v7/media/MediaRouteDiscoveryRequest;");
-					IntPtr __ret = JNIEnv.GetObjectField (Handle, mDiscoveryRequest_jfieldId);
-					return Java.Lang.Object.GetObject<MediaRouteDiscoveryRequest> (__ret, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<MediaRouteDiscoveryRequest> (JNIEnv.GetObjectField (Handle, mDiscoveryRequest_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					if (mDiscoveryRequest_jfieldId == IntPtr.Zero)
@@ -258,8 +256,7 @@ namespace Android.Support.V7.Media {
 				get {
 					if (mMessenger_jfieldId == IntPtr.Zero)
 						mMessenger_jfieldId = JNIEnv.GetFieldID (class_ref, "mMessenger", "Landroid/os/Messenger;");
-					IntPtr __ret = JNIEnv.GetObjectField (Handle, mMessenger_jfieldId);
-					return Java.Lang.Object.GetObject<Android.OS.Messenger> (__ret, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<Android.OS.Messenger> (JNIEnv.GetObjectField (Handle, mMessenger_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					if (mMessenger_jfieldId == IntPtr.Zero)
@@ -333,8 +330,7 @@ namespace Android.Support.V7.Media {
 			public bool HasMessenger (Android.OS.Messenger p0) {
 				if (id_hasMessenger_Landroid_os_Messenger_ == IntPtr.Zero)
 					id_hasMessenger_Landroid_os_Messenger_ = JNIEnv.GetMethodID (class_ref, "hasMessenger", "(Landroid/os/Messenger;)Z");
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_hasMessenger_Landroid_os_Messenger_, new JValue [] { new JValue (p0) });
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_hasMessenger_Landroid_os_Messenger_, new JValue [] { new JValue (p0) });
 			}
 
 			[Register ("register", "()Z", "")]
@@ -355,8 +351,7 @@ namespace Android.Support.V7.Media {
 			public bool SetDiscoveryRequest (MediaRouteDiscoveryRequest p0) {
 				if (id_setDiscoveryRequest_Landroid_support_v7_media_MediaRouteDiscoveryRequest_ == IntPtr.Zero)
 					id_setDiscoveryRequest_Landroid_support_v7_media_MediaRouteDiscoveryRequest_ = JNIEnv.GetMethodID (class_ref, "setDiscoveryRequest", "(Landroid/support/v7/media/MediaRouteDiscoveryRequest;)Z");
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_setDiscoveryRequest_Landroid_support_v7_media_MediaRouteDiscoveryRequest_, new JValue [] { new JValue (p0) });
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_setDiscoveryRequest_Landroid_support_v7_media_MediaRouteDiscoveryRequest_, new JValue [] { new JValue (p0) });
 			}
 		}
 

@@ -312,8 +312,7 @@ namespace Android.Support.V7.Media
 
 				// CallBooleanMethod returns the Java boolean directly as a bool, so no reference
 				// needs releasing.
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_isRouteAvailable_Landroid_support_v7_media_MediaRouteSelector_I, new JValue (selector), new JValue (flags));
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_isRouteAvailable_Landroid_support_v7_media_MediaRouteSelector_I, new JValue (selector), new JValue (flags));
 			} finally {
 			}
 		}
@@ -1165,8 +1164,7 @@ namespace Android.Support.V7.Media
 						mFlags_jfieldId = JNIEnv.GetFieldID (class_ref, "mFlags", "I");
 					// GetIntField returns the raw value. It holds whatever bits were stored, such
 					// as 5 for CallbackFlagPerformActiveScan | CallbackFlagRequestDiscovery.
-					int __ret = JNIEnv.GetIntField (Handle, mFlags_jfieldId);
-					return __ret;
+					return JNIEnv.GetIntField (Handle, mFlags_jfieldId);
 				}
 				// Stores value as a Java int unchanged; no range or flag check happens here.
 				set {
@@ -1185,8 +1183,7 @@ namespace Android.Support.V7.Media
 					if (mRouter_jfieldId == IntPtr.Zero)
 						mRouter_jfieldId = JNIEnv.GetFieldID (class_ref, "mRouter", "Landroid/support/v7/media/MediaRouter;");
 					// Returns a local reference, or zero for a null field.
-					IntPtr __ret = JNIEnv.GetObjectField (Handle, mRouter_jfieldId);
-					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (JNIEnv.GetObjectField (Handle, mRouter_jfieldId), JniHandleOwnership.TransferLocalRef);
 				} 
 				// Setter for mRouter. It follows the make-local, set, delete-local order used by
 				// the other object fields.
@@ -1310,8 +1307,7 @@ namespace Android.Support.V7.Media
 
 					// The result comes straight from Java. The wrapper applies none of the
 					// record's selector or flags itself.
-					bool __ret = JNIEnv.CallBooleanMethod (Handle, id_filterRouteEvent_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (p0));
-					return __ret;
+					return JNIEnv.CallBooleanMethod (Handle, id_filterRouteEvent_Landroid_support_v7_media_MediaRouter_RouteInfo_, new JValue (p0));
 				} finally {
 				}
 			}
@@ -1756,8 +1752,7 @@ namespace Android.Support.V7.Media
 
 					// Wraps the returned MediaRouter; an existing managed wrapper for the same
 					// Java object can be returned.
-					global::Android.Support.V7.Media.MediaRouter __ret = global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (JNIEnv.CallObjectMethod  (Handle, id_getRouter_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V7.Media.MediaRouter> (JNIEnv.CallObjectMethod  (Handle, id_getRouter_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -1800,8 +1795,7 @@ namespace Android.Support.V7.Media
 				try {
 
 					// Returns Java's boolean unchanged.
-					bool __ret = JNIEnv.CallBooleanMethod (Handle, id_isRouteAvailable_Landroid_support_v7_media_MediaRouteSelector_I, new JValue (p0), new JValue (p1));
-					return __ret;
+					return JNIEnv.CallBooleanMethod (Handle, id_isRouteAvailable_Landroid_support_v7_media_MediaRouteSelector_I, new JValue (p0), new JValue (p1));
 				} finally {
 				}
 			}
@@ -2860,8 +2854,7 @@ namespace Android.Support.V7.Media
 				try {
 
 					// Passes the selector's Java peer and returns Java's boolean unchanged.
-					bool __ret = JNIEnv.CallBooleanMethod (Handle, id_matchesSelector_Landroid_support_v7_media_MediaRouteSelector_, new JValue (selector));
-					return __ret;
+					return JNIEnv.CallBooleanMethod (Handle, id_matchesSelector_Landroid_support_v7_media_MediaRouteSelector_, new JValue (selector));
 				} finally {
 				}
 			}
@@ -2965,8 +2958,7 @@ namespace Android.Support.V7.Media
 
 					// Arguments go in the order category, then action, as the Java signature
 					// requires.
-					bool __ret = JNIEnv.CallBooleanMethod (Handle, id_supportsControlAction_Ljava_lang_String_Ljava_lang_String_, new JValue (native_category), new JValue (native_action));
-					return __ret;
+					return JNIEnv.CallBooleanMethod (Handle, id_supportsControlAction_Ljava_lang_String_Ljava_lang_String_, new JValue (native_category), new JValue (native_action));
 				} finally {
 					// Frees the category string on every path out of the call.
 					JNIEnv.DeleteLocalRef (native_category);
@@ -2992,8 +2984,7 @@ namespace Android.Support.V7.Media
 				try {
 
 					// Returns Java's boolean unchanged.
-					bool __ret = JNIEnv.CallBooleanMethod (Handle, id_supportsControlCategory_Ljava_lang_String_, new JValue (native_category));
-					return __ret;
+					return JNIEnv.CallBooleanMethod (Handle, id_supportsControlCategory_Ljava_lang_String_, new JValue (native_category));
 				} finally {
 					// Releases the category string even when the call throws.
 					JNIEnv.DeleteLocalRef (native_category);
@@ -3015,8 +3006,7 @@ namespace Android.Support.V7.Media
 
 					// Passes the intent's Java peer. Because it is an existing object handle and
 					// not a new local string, nothing needs freeing afterwards.
-					bool __ret = JNIEnv.CallBooleanMethod (Handle, id_supportsControlRequest_Landroid_content_Intent_, new JValue (intent));
-					return __ret;
+					return JNIEnv.CallBooleanMethod (Handle, id_supportsControlRequest_Landroid_content_Intent_, new JValue (intent));
 				} finally {
 				}
 			}

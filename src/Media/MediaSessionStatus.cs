@@ -142,8 +142,7 @@ namespace Android.Support.V7.Media {
 				id_fromBundle_Landroid_os_Bundle_ = JNIEnv.GetStaticMethodID (class_ref, "fromBundle", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaSessionStatus;");
 			// The bundle goes across as a Java reference inside a JValue, and the result is
 			// wrapped as a status, the reverse of AsBundle, as in FromBundle(status.AsBundle()).
-			Android.Support.V7.Media.MediaSessionStatus __ret = GetObject<Android.Support.V7.Media.MediaSessionStatus> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return GetObject<Android.Support.V7.Media.MediaSessionStatus> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromBundle_Landroid_os_Bundle_, new JValue (bundle)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -256,8 +255,7 @@ namespace Android.Support.V7.Media {
 					id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)Landroid/support/v7/media/MediaSessionStatus$Builder;");
 				// The Java setter returns a builder, and wrapping it lets callers chain the next
 				// setter.
-				Android.Support.V7.Media.MediaSessionStatus.Builder __ret = GetObject<Android.Support.V7.Media.MediaSessionStatus.Builder> (JNIEnv.CallObjectMethod (Handle, id_setExtras_Landroid_os_Bundle_, new JValue (extras)), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return GetObject<Android.Support.V7.Media.MediaSessionStatus.Builder> (JNIEnv.CallObjectMethod (Handle, id_setExtras_Landroid_os_Bundle_, new JValue (extras)), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_setQueuePaused_Z;
