@@ -20,7 +20,7 @@ public class RemoteControlTests {
 		try {
 			var route = router.Routes.Single (r => r.Name == "Route a");
 			route.Select ();
-			Assert.Equal ((1, 3, 10, 1), (client.PlaybackType, client.Volume, client.VolumeMax, client.VolumeHandling));
+			Assert.Equal ((MediaRouter.RouteInfo.PlaybackTypeRemote, 3, 10, MediaRouter.RouteInfo.PlaybackVolumeVariable), (client.PlaybackType, client.Volume, client.VolumeMax, client.VolumeHandling));
 			Assert.Null (session.LocalStream);
 			Assert.Equal ((VolumeProviderCompat.VolumeControlAbsolute, 10, 3), (session.RemoteVolume.VolumeControl, session.RemoteVolume.MaxVolume, session.RemoteVolume.CurrentVolume));
 

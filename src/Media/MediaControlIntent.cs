@@ -63,37 +63,37 @@ namespace Android.Support.V7.Media
 		/// received error code against these constants must not read 0 as success.
 		/// </summary>
 		[Register ("ERROR_UNKNOWN")]
-		public const int ErrorUnknown = (int) 0;
+		public const int ErrorUnknown = 0;
 
 		[Register ("ERROR_UNSUPPORTED_OPERATION")]
-		public const int ErrorUnsupportedOperation = (int) 1;
+		public const int ErrorUnsupportedOperation = 1;
 
 		[Register ("ERROR_INVALID_SESSION_ID")]
-		public const int ErrorInvalidSessionId = (int) 2;
+		public const int ErrorInvalidSessionId = 2;
 
 		[Register ("ERROR_INVALID_ITEM_ID")]
-		public const int ErrorInvalidItemId = (int) 3;
+		public const int ErrorInvalidItemId = 3;
 
 		/// <summary>
 		/// <para>Media control category for live audio media streams.</para>
 		/// </summary>
 		/// <java-name>CATEGORY_LIVE_AUDIO</java-name>
 		[Register ("CATEGORY_LIVE_AUDIO")]
-		public const string CategoryLiveAudio = (string) "android.media.intent.category.LIVE_AUDIO";
+		public const string CategoryLiveAudio = "android.media.intent.category.LIVE_AUDIO";
 
 		/// <summary>
 		/// <para>Media control category for live video streams.</para>
 		/// </summary>
 		/// <java-name>CATEGORY_LIVE_VIDEO</java-name>
 		[Register ("CATEGORY_LIVE_VIDEO")]
-		public const string CategoryLiveVideo = (string) "android.media.intent.category.LIVE_VIDEO";
+		public const string CategoryLiveVideo = "android.media.intent.category.LIVE_VIDEO";
 
 		/// <summary>
 		/// Every category, action and extra string in this class starts with android.media.intent.
 		/// followed by category, action or extra, and a handler must match the full string exactly.
 		/// </summary>
 		[Register ("CATEGORY_REMOTE_PLAYBACK")]
-		public const string CategoryRemotePlayback = (string) "android.media.intent.category.REMOTE_PLAYBACK";
+		public const string CategoryRemotePlayback = "android.media.intent.category.REMOTE_PLAYBACK";
 
 		/// <summary>
 		/// The action constants without doc comments (enqueue, pause, play, resume, seek, start
@@ -101,7 +101,7 @@ namespace Android.Support.V7.Media
 		/// documented session and status actions.
 		/// </summary>
 		[Register ("ACTION_ENQUEUE")]
-		public const string ActionEnqueue = (string) "android.media.intent.action.ENQUEUE";
+		public const string ActionEnqueue = "android.media.intent.action.ENQUEUE";
 
 		/// <summary>
 		/// <para>Media control action to get the status of a media playback session.
@@ -111,7 +111,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>ACTION_GET_SESSION_STATUS</java-name>
 		[Register ("ACTION_GET_SESSION_STATUS")]
-		public const string ActionGetSessionStatus = (string) "android.media.intent.action.GET_SESSION_STATUS";
+		public const string ActionGetSessionStatus = "android.media.intent.action.GET_SESSION_STATUS";
 
 		/// <summary>
 		/// <para>Media control action to get the status of an individual media item.
@@ -121,16 +121,16 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>ACTION_GET_STATUS</java-name>
 		[Register ("ACTION_GET_STATUS")]
-		public const string ActionGetStatus = (string) "android.media.intent.action.GET_STATUS";
+		public const string ActionGetStatus = "android.media.intent.action.GET_STATUS";
 
 		[Register ("ACTION_PAUSE")]
-		public const string ActionPause = (string) "android.media.intent.action.PAUSE";
+		public const string ActionPause = "android.media.intent.action.PAUSE";
 
 		[Register ("ACTION_PLAY")]
-		public const string ActionPlay = (string) "android.media.intent.action.PLAY";
+		public const string ActionPlay = "android.media.intent.action.PLAY";
 
 		[Register ("ACTION_RESUME")]
-		public const string ActionResume = (string) "android.media.intent.action.RESUME";
+		public const string ActionResume = "android.media.intent.action.RESUME";
 
 		/// <summary>
 		/// ActionSeek goes with ExtraItemContentPosition below, whose doc comment names it for seek
@@ -139,7 +139,7 @@ namespace Android.Support.V7.Media
 		/// field name.
 		/// </summary>
 		[Register ("ACTION_SEEK")]
-		public const string ActionSeek = (string) "android.media.intent.action.SEEK";
+		public const string ActionSeek = "android.media.intent.action.SEEK";
 
 		/// <summary>
 		/// ActionStartSession goes with ExtraSessionStatusUpdateReceiver below, which its doc
@@ -147,7 +147,7 @@ namespace Android.Support.V7.Media
 		/// later calls.
 		/// </summary>
 		[Register ("ACTION_START_SESSION")]
-		public const string ActionStartSession = (string) "android.media.intent.action.START_SESSION";
+		public const string ActionStartSession = "android.media.intent.action.START_SESSION";
 
 		/// <summary>
 		/// <para>Media control action to end a media playback session.
@@ -157,13 +157,13 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>ACTION_END_SESSION</java-name>
 		[Register ("ACTION_END_SESSION")]
-		public const string ActionEndSession = (string) "android.media.intent.action.END_SESSION";
+		public const string ActionEndSession = "android.media.intent.action.END_SESSION";
 
 		[Register ("ACTION_STOP")]
-		public const string ActionStop = (string) "android.media.intent.action.STOP";
+		public const string ActionStop = "android.media.intent.action.STOP";
 
 		[Register ("ACTION_REMOVE")]
-		public const string ActionRemove = (string) "android.media.intent.action.REMOVE";
+		public const string ActionRemove = "android.media.intent.action.REMOVE";
 
 		/// <summary>
 		/// <para>Extra: Media item content position to use with seek or enqueue calls.
@@ -171,7 +171,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_ITEM_CONTENT_POSITION</java-name>
 		[Register ("EXTRA_ITEM_CONTENT_POSITION")]
-		public const string ExtraItemContentPosition = (string) "android.media.intent.extra.ITEM_POSITION";
+		public const string ExtraItemContentPosition = "android.media.intent.extra.ITEM_POSITION";
 
 		/// <summary>
 		/// <para>Extra: HTTP request headers dictionary to use with enqueue.
@@ -179,7 +179,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_ITEM_HTTP_HEADERS</java-name>
 		[Register ("EXTRA_ITEM_HTTP_HEADERS")]
-		public const string ExtraItemHttpHeaders = (string) "android.media.intent.extra.HTTP_HEADERS";
+		public const string ExtraItemHttpHeaders = "android.media.intent.extra.HTTP_HEADERS";
 
 		/// <summary>
 		/// <para>Extra: Media item id. This value must be retained by the route
@@ -188,7 +188,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_ITEM_ID</java-name>
 		[Register ("EXTRA_ITEM_ID")]
-		public const string ExtraItemId = (string) "android.media.intent.extra.ITEM_ID";
+		public const string ExtraItemId = "android.media.intent.extra.ITEM_ID";
 
 		/// <summary>
 		/// <para>Extra: Media item metadata bundle to use with enqueue.
@@ -196,7 +196,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_ITEM_METADATA</java-name>
 		[Register ("EXTRA_ITEM_METADATA")]
-		public const string ExtraItemMetadata = (string) "android.media.intent.extra.ITEM_METADATA";
+		public const string ExtraItemMetadata = "android.media.intent.extra.ITEM_METADATA";
 
 		/// <summary>
 		/// <para>Extra: Receiver for media item status.
@@ -206,7 +206,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_ITEM_STATUS_UPDATE_RECEIVER</java-name>
 		[Register ("EXTRA_ITEM_STATUS_UPDATE_RECEIVER")]
-		public const string ExtraItemStatusUpdateReceiver = (string) "android.media.intent.extra.ITEM_STATUS_UPDATE_RECEIVER";
+		public const string ExtraItemStatusUpdateReceiver = "android.media.intent.extra.ITEM_STATUS_UPDATE_RECEIVER";
 
 		/// <summary>
 		/// <para>Extra: Media item status bundle to report into receiver.
@@ -214,7 +214,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_ITEM_STATUS</java-name>
 		[Register ("EXTRA_ITEM_STATUS")]
-		public const string ExtraItemStatus = (string) "android.media.intent.extra.ITEM_STATUS";
+		public const string ExtraItemStatus = "android.media.intent.extra.ITEM_STATUS";
 
 		/// <summary>
 		/// <para>Extra: Media session id. This value must be retained by the route
@@ -223,7 +223,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_SESSION_ID</java-name>
 		[Register ("EXTRA_SESSION_ID")]
-		public const string ExtraSessionId = (string) "android.media.intent.extra.SESSION_ID";
+		public const string ExtraSessionId = "android.media.intent.extra.SESSION_ID";
 
 		/// <summary>
 		/// <para>Extra: Receiver for media session status.
@@ -233,7 +233,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_SESSION_STATUS_UPDATE_RECEIVER</java-name>
 		[Register ("EXTRA_SESSION_STATUS_UPDATE_RECEIVER")]
-		public const string ExtraSessionStatusUpdateReceiver = (string) "android.media.intent.extra.SESSION_STATUS_UPDATE_RECEIVER";
+		public const string ExtraSessionStatusUpdateReceiver = "android.media.intent.extra.SESSION_STATUS_UPDATE_RECEIVER";
 
 		/// <summary>
 		/// <para>Extra: Media session status bundle to report into receiver.
@@ -241,7 +241,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_SESSION_STATUS</java-name>
 		[Register ("EXTRA_SESSION_STATUS")]
-		public const string ExtraSessionStatus = (string) "android.media.intent.extra.SESSION_STATUS";
+		public const string ExtraSessionStatus = "android.media.intent.extra.SESSION_STATUS";
 
 		/// <summary>
 		/// <para>Extra: Integer error code from a result receiver.
@@ -251,6 +251,6 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_ERROR_CODE</java-name>
 		[Register ("EXTRA_ERROR_CODE")]
-		public const string ExtraErrorCode = (string) "android.media.intent.extra.ERROR_CODE";
+		public const string ExtraErrorCode = "android.media.intent.extra.ERROR_CODE";
 	}
 }

@@ -57,76 +57,76 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>KEY_ALBUM_ARTIST</java-name>
 		[Register ("KEY_ALBUM_ARTIST")]
-		public const string KeyAlbumArtist = (string) "android.media.metadata.ALBUM_ARTIST";
+		public const string KeyAlbumArtist = "android.media.metadata.ALBUM_ARTIST";
 
 		/// <summary>
 		/// <para>The album title for the media.</para>
 		/// </summary>
 		/// <java-name>KEY_ALBUM_TITLE</java-name>
 		[Register ("KEY_ALBUM_TITLE")]
-		public const string KeyAlbumTitle = (string) "android.media.metadata.ALBUM_TITLE";
+		public const string KeyAlbumTitle = "android.media.metadata.ALBUM_TITLE";
 
 		/// <summary>
 		/// <para>The artist of the media.</para>
 		/// </summary>
 		/// <java-name>KEY_ARTIST</java-name>
 		[Register ("KEY_ARTIST")]
-		public const string KeyArtist = (string) "android.media.metadata.ARTIST";
+		public const string KeyArtist = "android.media.metadata.ARTIST";
 
 		/// <summary>
 		/// <para>The artwork URI for an image that can be displayed with the media.</para>
 		/// </summary>
 		/// <java-name>KEY_ARTWORK_URI</java-name>
 		[Register ("KEY_ARTWORK_URI")]
-		public const string KeyArtworkUri = (string) "android.media.metadata.ARTWORK_URI";
+		public const string KeyArtworkUri = "android.media.metadata.ARTWORK_URI";
 
 		/// <summary>
 		/// <para>The author of the media.</para>
 		/// </summary>
 		/// <java-name>KEY_AUTHOR</java-name>
 		[Register ("KEY_AUTHOR")]
-		public const string KeyAuthor = (string) "android.media.metadata.AUTHOR";
+		public const string KeyAuthor = "android.media.metadata.AUTHOR";
 
 		/// <summary>
 		/// <para>The composer of the media.</para>
 		/// </summary>
 		/// <java-name>KEY_COMPOSER</java-name>
 		[Register ("KEY_COMPOSER")]
-		public const string KeyComposer = (string) "android.media.metadata.COMPOSER";
+		public const string KeyComposer = "android.media.metadata.COMPOSER";
 
 		/// <summary>
 		/// <para>The disc number of the containing album of the media.</para>
 		/// </summary>
 		/// <java-name>KEY_DISC_NUMBER</java-name>
 		[Register ("KEY_DISC_NUMBER")]
-		public const string KeyDiscNumber = (string) "android.media.metadata.DISC_NUMBER";
+		public const string KeyDiscNumber = "android.media.metadata.DISC_NUMBER";
 
 		/// <summary>
 		/// <para>The duration of the media in milliseconds.</para>
 		/// </summary>
 		/// <java-name>KEY_DURATION</java-name>
 		[Register ("KEY_DURATION")]
-		public const string KeyDuration = (string) "android.media.metadata.DURATION";
+		public const string KeyDuration = "android.media.metadata.DURATION";
 
 		/// <summary>
 		/// <para>The title of the media.</para>
 		/// </summary>
 		/// <java-name>KEY_TITLE</java-name>
 		[Register ("KEY_TITLE")]
-		public const string KeyTitle = (string) "android.media.metadata.TITLE";
+		public const string KeyTitle = "android.media.metadata.TITLE";
 
 		/// <summary>
 		/// <para>The position of the media in the containing album.</para>
 		/// </summary>
 		/// <java-name>KEY_TRACK_NUMBER</java-name>
 		[Register ("KEY_TRACK_NUMBER")]
-		public const string KeyTrackNumber = (string) "android.media.metadata.TRACK_NUMBER";
+		public const string KeyTrackNumber = "android.media.metadata.TRACK_NUMBER";
 
 		/// <summary>
 		/// <para>The creation year of the media.</para>
 		/// </summary>
 		/// <java-name>KEY_YEAR</java-name>
 		[Register ("KEY_YEAR")]
-		public const string KeyYear = (string) "android.media.metadata.YEAR";
+		public const string KeyYear = "android.media.metadata.YEAR";
 	}
 }

@@ -61,28 +61,28 @@ namespace Android.Support.V7.Media
 		/// value outside this range.
 		/// </summary>
 		[Register ("PLAYBACK_STATE_PENDING")]
-		public const int PlaybackStatePending = (int) 0;
+		public const int PlaybackStatePending = 0;
 
 		[Register ("PLAYBACK_STATE_PLAYING")]
-		public const int PlaybackStatePlaying = (int) 1;
+		public const int PlaybackStatePlaying = 1;
 
 		[Register ("PLAYBACK_STATE_PAUSED")]
-		public const int PlaybackStatePaused = (int) 2;
+		public const int PlaybackStatePaused = 2;
 
 		[Register ("PLAYBACK_STATE_BUFFERING")]
-		public const int PlaybackStateBuffering = (int) 3;
+		public const int PlaybackStateBuffering = 3;
 
 		[Register ("PLAYBACK_STATE_FINISHED")]
-		public const int PlaybackStateFinished = (int) 4;
+		public const int PlaybackStateFinished = 4;
 
 		[Register ("PLAYBACK_STATE_CANCELED")]
-		public const int PlaybackStateCanceled = (int) 5;
+		public const int PlaybackStateCanceled = 5;
 
 		[Register ("PLAYBACK_STATE_INVALIDATED")]
-		public const int PlaybackStateInvalidated = (int) 6;
+		public const int PlaybackStateInvalidated = 6;
 
 		[Register ("PLAYBACK_STATE_ERROR")]
-		public const int PlaybackStateError = (int) 7;
+		public const int PlaybackStateError = 7;
 
 		/// <summary>
 		/// <para>Extra: HTTP status code for the current request that should be included in
@@ -102,7 +102,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_HTTP_STATUS_CODE</java-name>
 		[Register ("EXTRA_HTTP_STATUS_CODE")]
-		public const string ExtraHttpStatusCode = (string) "android.media.status.extra.HTTP_STATUS_CODE";
+		public const string ExtraHttpStatusCode = "android.media.status.extra.HTTP_STATUS_CODE";
 
 		/// <summary>
 		/// <para>Extra: HTTP response headers from the current request that should be included in
@@ -117,7 +117,7 @@ namespace Android.Support.V7.Media
 		/// </summary>
 		/// <java-name>EXTRA_HTTP_RESPONSE_HEADERS</java-name>
 		[Register ("EXTRA_HTTP_RESPONSE_HEADERS")]
-		public const string ExtraHttpResponseHeaders = (string) "android.media.status.extra.HTTP_RESPONSE_HEADERS";
+		public const string ExtraHttpResponseHeaders = "android.media.status.extra.HTTP_RESPONSE_HEADERS";
 
 		public long ContentDuration {
 			[Register ("getContentDuration", "()J", "GetGetContentDurationHandler")]

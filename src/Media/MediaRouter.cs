@@ -2016,43 +2016,43 @@ namespace Android.Support.V7.Media
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_PROVIDER_ADDED']"
 				[Register ("MSG_PROVIDER_ADDED")]
-				public const int MsgProviderAdded = (int) 513;
+				public const int MsgProviderAdded = 513;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_PROVIDER_CHANGED']"
 				[Register ("MSG_PROVIDER_CHANGED")]
-				public const int MsgProviderChanged = (int) 515;
+				public const int MsgProviderChanged = 515;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_PROVIDER_REMOVED']"
 				[Register ("MSG_PROVIDER_REMOVED")]
-				public const int MsgProviderRemoved = (int) 514;
+				public const int MsgProviderRemoved = 514;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_ROUTE_ADDED']"
 				[Register ("MSG_ROUTE_ADDED")]
-				public const int MsgRouteAdded = (int) 257;
+				public const int MsgRouteAdded = 257;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_ROUTE_CHANGED']"
 				[Register ("MSG_ROUTE_CHANGED")]
-				public const int MsgRouteChanged = (int) 259;
+				public const int MsgRouteChanged = 259;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_ROUTE_PRESENTATION_DISPLAY_CHANGED']"
 				[Register ("MSG_ROUTE_PRESENTATION_DISPLAY_CHANGED")]
-				public const int MsgRoutePresentationDisplayChanged = (int) 261;
+				public const int MsgRoutePresentationDisplayChanged = 261;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_ROUTE_REMOVED']"
 				[Register ("MSG_ROUTE_REMOVED")]
-				public const int MsgRouteRemoved = (int) 258;
+				public const int MsgRouteRemoved = 258;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_ROUTE_SELECTED']"
 				[Register ("MSG_ROUTE_SELECTED")]
-				public const int MsgRouteSelected = (int) 262;
+				public const int MsgRouteSelected = 262;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_ROUTE_UNSELECTED']"
 				[Register ("MSG_ROUTE_UNSELECTED")]
-				public const int MsgRouteUnselected = (int) 263;
+				public const int MsgRouteUnselected = 263;
 
 				// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.GlobalMediaRouter.CallbackHandler']/field[@name='MSG_ROUTE_VOLUME_CHANGED']"
 				[Register ("MSG_ROUTE_VOLUME_CHANGED")]
-				public const int MsgRouteVolumeChanged = (int) 260;
+				public const int MsgRouteVolumeChanged = 260;
 
 				/// <summary>
 				/// Method ID for post(int, Object). The int takes one of the Msg constants above.
@@ -2505,19 +2505,19 @@ namespace Android.Support.V7.Media
 		public sealed partial class RouteInfo : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.RouteInfo']/field[@name='PLAYBACK_TYPE_LOCAL']"
 			[Register ("PLAYBACK_TYPE_LOCAL")]
-			public const int PlaybackTypeLocal = (int) 0;
+			public const int PlaybackTypeLocal = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.RouteInfo']/field[@name='PLAYBACK_TYPE_REMOTE']"
 			[Register ("PLAYBACK_TYPE_REMOTE")]
-			public const int PlaybackTypeRemote = (int) 1;
+			public const int PlaybackTypeRemote = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.RouteInfo']/field[@name='PLAYBACK_VOLUME_FIXED']"
 			[Register ("PLAYBACK_VOLUME_FIXED")]
-			public const int PlaybackVolumeFixed = (int) 0;
+			public const int PlaybackVolumeFixed = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaRouter.RouteInfo']/field[@name='PLAYBACK_VOLUME_VARIABLE']"
 			[Register ("PLAYBACK_VOLUME_VARIABLE")]
-			public const int PlaybackVolumeVariable = (int) 1;
+			public const int PlaybackVolumeVariable = 1;
 			/// <summary>
 			/// Class handle for MediaRouter$RouteInfo. PlaybackTypeLocal and PlaybackVolumeFixed
 			/// are both 0, and PlaybackTypeRemote and PlaybackVolumeVariable are both 1. Comparing

@@ -17,15 +17,15 @@ namespace Android.Support.V7.Media {
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaSessionStatus']/field[@name='SESSION_STATE_ACTIVE']"
 		[Register ("SESSION_STATE_ACTIVE")]
-		public const int SessionStateActive = (int) 0;
+		public const int SessionStateActive = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaSessionStatus']/field[@name='SESSION_STATE_ENDED']"
 		[Register ("SESSION_STATE_ENDED")]
-		public const int SessionStateEnded = (int) 1;
+		public const int SessionStateEnded = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v7.media']/class[@name='MediaSessionStatus']/field[@name='SESSION_STATE_INVALIDATED']"
 		[Register ("SESSION_STATE_INVALIDATED")]
-		public const int SessionStateInvalidated = (int) 2;
+		public const int SessionStateInvalidated = 2;
 
 		/// <summary>
 		/// Cache for the Java class reference; it stays zero until class_ref first runs FindClass,

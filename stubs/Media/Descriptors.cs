@@ -45,7 +45,7 @@ namespace android.support.v7.media {
 		public bool isEnabled () => values.GetBoolean (Enabled, true);
 		public bool isConnecting () => values.GetBoolean (Connecting);
 		public List<IntentFilter> getControlFilters () => values.GetParcelableArrayList (Filters)?.Cast<IntentFilter> ().ToList () ?? new List<IntentFilter> ();
-		public int getPlaybackType () => values.GetInt (PlaybackType, 1);
+		public int getPlaybackType () => values.GetInt (PlaybackType, MediaRouter.RouteInfo.PLAYBACK_TYPE_REMOTE);
 		public int getPlaybackStream () => values.GetInt (PlaybackStream, -1);
 		public int getVolume () => values.GetInt (Volume);
 		public int getVolumeMax () => values.GetInt (VolumeMax);

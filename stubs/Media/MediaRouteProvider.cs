@@ -95,7 +95,7 @@ namespace android.support.v7.media {
 			video.AddCategory ("android.media.intent.category.LIVE_VIDEO");
 			var route = new MediaRouteDescriptor.Builder (DEFAULT_ROUTE_ID, "Phone")
 				.addControlFilter (audio).addControlFilter (video)
-				.setPlaybackType (0).setVolumeHandling (0).build ();
+				.setPlaybackType (MediaRouter.RouteInfo.PLAYBACK_TYPE_LOCAL).setVolumeHandling (MediaRouter.RouteInfo.PLAYBACK_VOLUME_FIXED).build ();
 			setDescriptor (new MediaRouteProviderDescriptor.Builder ().addRoute (route).build ());
 		}
 
