@@ -105,8 +105,7 @@ namespace Android.Runtime {
 					new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
 			if (ctor == null)
 				throw new InvalidCastException ("Cannot wrap " + o.GetType () + " as " + typeof (T));
-			var wrapper = (T) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
-			return wrapper;
+			return (T) ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
 		}
 
 		// Classes
