@@ -86,7 +86,7 @@ namespace Android.Support.V7.Media
 
 		/// <summary>
 		/// <para>Extra: HTTP status code for the current request that should be included in
-		/// the delivered status. This should be associated with: PlaybackState_ERROR.
+		/// the delivered status. This should be associated with: PlaybackStateError.
 		/// </para>
 		/// <para>It is not required for routes to report this extra. If the HTTP status code is
 		/// unknown or if the media item status were not delivered in an HTTP response,
@@ -106,7 +106,7 @@ namespace Android.Support.V7.Media
 
 		/// <summary>
 		/// <para>Extra: HTTP response headers from the current request that should be included in
-		/// the delivered status. This should be associated with the PlaybackState_ERROR state.
+		/// the delivered status. This should be associated with the PlaybackStateError state.
 		/// </para>
 		/// <para>It is not required for routes to report this extra.
 		/// </para>
